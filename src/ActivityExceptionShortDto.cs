@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zennovik.Core.Domain
+{
+    /// <summary>
+    /// Short DTO whose only addition is its fixed consent key.
+    /// </summary>
+    public class ActivityExceptionShortDto
+        : MainSubcategoryBaseShortDto
+    {
+        public override int ConsentKey { get => 29206; set { } }
+    }
+}

@@ -1,0 +1,17 @@
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+
+namespace Zennovik.Core.Domain
+{
+    /// <summary>
+    /// Short form of a communication status; it shares the same consent key as the full DTO so both
+    /// resolve to one consent.
+    /// </summary>
+    public class CommStatusShortDto
+         : MainSubcategoryBaseEntity, ICommStatus
+    {
+        public override int ConsentKey { get => 29203; set { } }
+
+        public int CommStatusCode { get; set; }
+    }
+}

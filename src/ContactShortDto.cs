@@ -1,0 +1,13 @@
+namespace Zennovik.Core.Domain;
+
+public class ContactShortDto : MainSubcategoryBaseShortDto
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Contract;
+        }
+        set { }
+    }
+}

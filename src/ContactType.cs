@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Contact type record with a fixed consent key.
+/// </summary>
+public class ContactType : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.ContactType;
+        }
+        set { }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Zennovik.Core.Domain;
+
+public class ContractShortDto : MainSubcategoryBaseShortDto
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return 20005;
+        }
+        set { }
+    }
+}

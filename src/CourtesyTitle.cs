@@ -1,0 +1,16 @@
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Courtesy title record with a fixed consent key.
+/// </summary>
+public class CourtesyTitle : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.CourtesyTitle;
+        }
+        set { }
+    }
+}

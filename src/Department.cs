@@ -1,0 +1,19 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Zennovik.Core.Domain;
+
+public class Department : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Department;
+        }
+        set { }
+    }
+    /// <summary>
+    /// Zero means no code has been set.
+    /// </summary>
+    public int ISCO { get; set; } = 0;
+}

@@ -1,0 +1,12 @@
+using Zennovik.Core.Domain.Entities.Interfaces;
+
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Implements IEmployee, so it can stand in where an employee is expected.
+/// </summary>
+public class EmployeeShortDto : MainSubcategoryBaseShortDto, IEmployee
+{
+    public override int ConsentKey { get { return (int)ConsentList.Employee; }
+        set { } }
+}

@@ -1,0 +1,18 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Employer record with a fixed consent key.
+/// </summary>
+public class Employer : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Employer;
+        }
+        set { }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Zennovik.Core.Domain.Entities.AccountManagement
+{
+    using Zennovik.Core.Domain.Entities.CategoryManagement;
+    using Zennovik.Core.Domain.Entities.UserManagement;
+    using Zennovik.Core.Domain.Entities.StateManagement;
+    using Zennovik.Core.Domain.Entities.EmployeeManagement;
+    /// <summary>
+    /// Detailed transfer object for an accounting head. Related records are carried as short
+    /// transfer objects rather than entities, so nesting stops after one level. Property names
+    /// match the entity navigations, and a rename on only one side leaves that link unfilled when
+    /// mapping by name.
+    /// </summary>
+    public class AccountingHeadCommonDto : AccountingHeadCommonBase
+    {
+        /*Navigation Properties*/
+        
+        public SubCategoryCommonShortDto? SubcategoryType {get;set;}
+		public SubCategoryCommonShortDto? SubCategory {get;set;}
+        public FinancialAccountCommonShortDto? ProposerAccount {get;set;}
+		public PrivacyPolicyCommonShortDto? PrivacyPolicy {get;set;}
+		public ConsentCommonShortDto? ProposerConsent {get;set;}
+		public ConsentCommonShortDto? TransactionConsent {get;set;}
+		public ConsentCommonShortDto? ObjectConsent {get;set;}
+		public ActionCommonShortDto? Action {get;set;}
+		public EventCommonShortDto? Event {get;set;}
+		public ActivityCommonShortDto? Activity {get;set;}
+		public ContractCommonShortDto? Contract {get;set;}
+		public StatusCommonShortDto? CurrentStatus {get;set;}
+		public CommStatusCommonShortDto? CurrentCommStatus {get;set;}
+		public EmployeeCommonShortDto? ApprovedByEmployee {get;set;}
+		public EmployerCommonShortDto? ApprovedByEmployer {get;set;}
+		public EmployeeCommonShortDto? CreatedByEmployee {get;set;}
+		public EmployerCommonShortDto? CreatedByEmployer {get;set;}
+		public EmployeeCommonShortDto? ModifiedByEmployee {get;set;}
+		public EmployerCommonShortDto? ModifiedByEmployer {get;set;}
+    }
+}

@@ -1,0 +1,44 @@
+namespace Zennovik.Core.Domain.Entities.AccountManagement
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using Zennovik.Core.Domain.Entities.CategoryManagement;
+    using Zennovik.Core.Domain.Entities.UserManagement;
+    using Zennovik.Core.Domain.Entities.StateManagement;
+    using Zennovik.Core.Domain.Entities.EmployeeManagement;
+    /// <summary>
+    /// Stored form of a journal entry. Each ForeignKey name must match an id property on
+    /// AccountingJournalEntryCommonBase; SubCategoryId is not declared there and comes from the
+    /// inherited base entity. Unlike the accounting head, this links Currency and the created and
+    /// modified users.
+    /// </summary>
+    public class AccountingJournalEntryCommon : AccountingJournalEntryCommonBase, IMainSubCategoryBaseEntity
+    {
+        [ForeignKey("SubcategoryTypeId")] public ISubCategory? SubcategoryType {get;set;}
+		[ForeignKey("SubCategoryId")] public ISubCategory? SubCategory {get;set;}
+        [ForeignKey("CurrencyId")] public ICurrency? Currency {get;set;}
+		[ForeignKey("PrivacyPolicyId")] public IPrivacyPolicy? PrivacyPolicy {get;set;}
+		[ForeignKey("ProposerConsentId")] public IConsent? ProposerConsent {get;set;}
+		[ForeignKey("TransactionConsentId")] public IConsent? TransactionConsent {get;set;}
+		[ForeignKey("ObjectConsentId")] public IConsent? ObjectConsent {get;set;}
+		[ForeignKey("ActionId")] public IAction? Action {get;set;}
+		[ForeignKey("EventId")] public IEvent? Event {get;set;}
+		[ForeignKey("ActivityId")] public IActivity? Activity {get;set;}
+		[ForeignKey("ContractId")] public IContract? Contract {get;set;}
+		[ForeignKey("CurrentStatusId")] public IStatus? CurrentStatus {get;set;}
+		[ForeignKey("CurrentCommStatusId")] public ICommStatus? CurrentCommStatus {get;set;}
+		[ForeignKey("ApprovedByEmployeeId")] public IEmployee? ApprovedByEmployee {get;set;}
+		[ForeignKey("ApprovedByEmployerId")] public IEmployer? ApprovedByEmployer {get;set;}
+		/// <summary>
+		/// These two navigations exist because the base implements IUserBase; the adjustment entity
+		/// has neither.
+		/// </summary>
+		[ForeignKey("CreatedByUserId")] public IUser? CreatedByUser {get;set;}
+		[ForeignKey("ModifiedByUserId")] public IUser? ModifiedByUser {get;set;}
+		[ForeignKey("CreatedByEmployeeId")] public IEmployee? CreatedByEmployee {get;set;}
+		[ForeignKey("CreatedByEmployerId")] public IEmployer? CreatedByEmployer {get;set;}
+		[ForeignKey("ModifiedByEmployeeId")] public IEmployee? ModifiedByEmployee {get;set;}
+		[ForeignKey("ModifiedByEmployerId")] public IEmployer? ModifiedByEmployer {get;set;}
+    }
+}

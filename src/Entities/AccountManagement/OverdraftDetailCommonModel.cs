@@ -1,0 +1,10 @@
+namespace Zennovik.Core.Domain.Entities.AccountManagement
+{
+    /// <summary>
+    /// Input shape that carries only the base columns.
+    /// </summary>
+    public class OverdraftDetailCommonModel : OverdraftDetailCommonBase
+    {
+        
+    }
+}

@@ -1,0 +1,221 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Text.Json.Serialization;
+using Zennovik.Core.Domain.Extensions;
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+using Zennovik.Core.Resource.Lingo;
+
+namespace Zennovik.Core.Domain.Entities.AnimalManagement;
+
+/// <summary>
+/// Abstract base class for Animal Common properties
+/// account key of the consent default 060502)"060502 - Animal"
+/// NOTE: DefaultValues and NotSetStringValue are moved to Zennovik.Core.Resource.Lingo.DefaultValues 
+/// We need to move them up, because they are needed on serveral levels during business bootstrap 
+///    and because we need to prevent circular depenceny
+/// </summary>
+public abstract class AnimalCommonBase : MainSubCategoryBaseEntity, IAnimal
+{
+    /// <summary>
+    /// Fixed consent account key for every animal, 60502. The empty setter drops any assigned
+    /// value, so mapping or deserialisation cannot override it.
+    /// </summary>
+    public override int ConsentKey
+    {
+        get { return 60502; }
+        set { }
+    }
+
+    //SubCategory associated with this ClassObject instance
+    public Guid? SubcategoryTypeId { get; set; }
+   
+    // Represents the foreign key to the associated 'AnimalNumber' for this ClassObject.
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int AnimalNo { get; set; }
+
+    // Gets or sets the image path of the class.
+    public string? ImagePath { get; set; }
+
+    // Represents the icon associated with this ClassObject.
+    public string? Icon { get; set; }
+
+    // Represents the infographic associated with this ClassObject.
+    public InfographicType Infographic { get; set; } = DefaultValues.Infographic;
+
+    // Represents whether the entity is marked as a domestic animal.
+    public bool? IsDomestic { get; set; } = DefaultValues.Active;
+
+    // Represents whether the entity is marked as livestock.
+    public bool? IsLivestock { get; set; } = DefaultValues.Active;
+
+    // Represents whether the entity is marked as a wild animal.
+    public bool? IsWild { get; set; } = DefaultValues.Active;
+
+
+    // Privacy Policy associated with this object instance
+    public Guid? PrivacyPolicyId { get; set; }
+
+    // Proposer Consent associated with this object instance
+    public Guid? ProposerConsentId { get; set; }
+
+    // Represents the optional proposer associated with a business process.
+    // If a ProposerConsentId exists, ProposerId is the entity ClassObject instance.
+    public Guid? ProposerId { get; set; }
+
+    // Transaction Consent associated with this object instance
+    public Guid? TransactionConsentId { get; set; }
+
+    // Repesent a foreign key to the entity linked to the transaction that generated this ClassObject instance 
+    // If a TransactionConsentId exists, TransactionId is the entity ClassObject instance.
+    public Guid? TransactionId { get; set; }
+   
+    // Object Consent associated with this object instance
+    public Guid? ObjectConsentId { get; set; }
+
+    // Represents a foreign key to the 'ObjectClassObject' related to the entity.
+    // If a ObjectConsentId exists, ObjectId is the master Entity ClassObject instance.
+    public Guid? ObjectId { get; set; }
+
+    // Represents the extended data associated with this ClassObject as a JSON string.
+    // Added as default documentation
+    [Column(TypeName = "jsonb")]
+    public string? ExtendedData { get; set; }
+
+    // See MassTransit Routing Table
+    // Gets the name of the exchange in RabbitMQ or another message broker.
+    public string? ExchangeName { get; set; }
+
+    // Gets the routing key for routing messages to appropriate consumers.
+    public string? RoutingKey { get; set; }
+
+    // Gets or Sets headers attached to the message during production.
+    public string? Headers { get; set; }
+
+    // Gets or Sets the type of message being sent.
+    public string? MessageType { get; set; }
+
+    // Gets or Sets the priority level for message processing.
+    // 0 = low, 1 = normal, 2 = high
+    public int? Priority { get; set; }
+
+    // Gets or Sets the queue where responses should be sent in a request-response pattern.
+    public string? ReplyToQueue { get; set; }
+
+    // Gets or Sets whether the message should be persisted in the broker.
+    public bool? IsPersisted { get; set; } = DefaultValues.Persisted;
+
+    // Gets or Sets the expiration time for the message.
+    [DataType("timestamptz")]
+    public DateTime? ExpirationTime { get; set; }
+
+    // Gets or Sets the accounting key for message tracking and billing.
+    public int? AccountingKey { get; set; }
+
+
+    // 010427 - MassTransit Correlation
+    // Represents the parent correlation ID from a transaction that produced the ClassObject
+    public Guid? ParentCorrelationId { get; set; }
+
+    // Represents the correlation id generated by the event that created this Object ClassObject instance 
+    public Guid? CorrelationId { get; set; }
+
+    // 010422 - Tracking
+    // Represents the tracking number for tracking the ClassObject instance
+    public Guid? TrackingNumber { get; set; }
+   
+    // 011002 -State Management
+    // Representing the last action performed on this entity instance.
+    public Guid? ActionId { get; set; }
+
+    // Representing the last event that occurred on this entity instance.
+    public Guid? EventId { get; set; }
+
+    // Representing the current activity associated with this entity instance.
+    public Guid? ActivityId { get; set; }
+
+    // Representing the contract governing the operations related to this entity instance.
+    public Guid? ContractId { get; set; }
+
+
+    // Indicate the current state of the object instance
+    public int CurrentState { get; set; }
+
+
+    // Current Status as Property of the Class Object  -  010417 - State Management
+    public Guid? CurrentStatusId { get; set; }
+
+    //  Current communication Status as Property of the Class Object  -  010417 - State Management
+    //  Reset with each touch - Not Saved to database
+    public Guid? CurrentCommStatusId { get; set; }
+
+    // Represents the certification type associated with the entity.
+    // If the entity is a certified transactable product, customer offer or service, set to Level3 certified.
+    public Certification Certification { get; set; } = DefaultValues.Certification;
+
+    // Whether certification is required for the entity.
+    public bool? IsRequisite { get; set; } = DefaultValues.Requisite;
+
+    /// <summary>
+    /// Comes from DefaultValues.Approved; it is not kept in step with ApprovedOn or the approver
+    /// ids.
+    /// </summary>
+    public bool? IsApproved { get; set; } = DefaultValues.Approved;
+
+
+    // Represents the date when the object was approved.
+    [DataType("timestamptz")]
+    public DateTime? ApprovedOn { get; set; }
+
+    // Represents the foreign key to the 'Approved by Employee' related to the approval.
+    public Guid? ApprovedByEmployeeId { get; set; }
+
+    // Represents the foreign key to the 'Approved by Employer' related to the entity approval.
+    public Guid? ApprovedByEmployerId { get; set; }
+
+    // Define the Version as an Identity column, auto-incremented by the database upon insert-update - Not Saved to Database
+    // To be assigned when outbound 
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int Version { get; set; }
+
+    // Define the SyncId as an Identity column, , auto-incremented by the database upon insert-update - Not Saved to Database
+    // To be assigned when outbound 
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int SyncId { get; set; }
+
+    // Whether data should be broadcast to other systems (client system).
+    public bool IsBroadcast { get; set; } = DefaultValues.Broadcast;
+
+    // Represents the timestamp associated with the entity.
+    // If the entity should be broadcasted to client, Timestamp is the time the entity is available for broadcast
+    public DateTime Timestamp { get; set; } = InvariantTime.DefaultDate;
+ 
+    // Whether synchronization server will overwrite client data with this data.
+    public bool IsDownload { get; set; } = DefaultValues.Download;
+   
+    // Whether data represents a delta for serving differences in Entities.
+    public bool IsDeltaServe { get; set; } = DefaultValues.DeltaServe;
+
+    /// <summary>
+    /// Animals record creator and modifier only by employee and employer, with no user ids, unlike
+    /// tools.
+    /// </summary>
+    public Guid? CreatedByEmployeeId { get; set; }
+    
+    /// <summary>
+    /// Employer that created the record; null when none is recorded.
+    /// </summary>
+    public Guid? CreatedByEmployerId { get; set; }
+    
+    /// <summary>
+    /// Last modifying employee.
+    /// </summary>
+    public Guid? ModifiedByEmployeeId { get; set; }
+
+    /// <summary>
+    /// Last modifying employer.
+    /// </summary>
+    public Guid? ModifiedByEmployerId { get; set; }
+
+} // class AnimalCommonBase : MainSubCategoryBaseEntity

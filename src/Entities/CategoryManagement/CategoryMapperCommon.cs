@@ -1,0 +1,225 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
+namespace Zennovik.Core.Domain.Entities.CategoryManagement
+{
+    /// <summary>
+    /// Base Class
+    /// </summary>
+    public abstract class CategoryMapperCommonBase : MainSubCategoryBaseEntity, ICategoryMapper
+    {
+        /// <summary>
+        /// The setter discards any assigned value, so every mapper record reports this fixed key no
+        /// matter what a mapper, deserializer or caller writes to it.
+        /// </summary>
+        public override int ConsentKey { get => 20706; set { } } //leave it as is
+        public Guid? SubcategoryTypeId { get; set; }
+        public Guid? ChildCategoryId { get; set; }
+        public string? Question { get; set; }
+        public int? QuestionLingoKey { get; set; }
+        public string? QuestionVideoPath { get; set; }
+        public string? Answer { get; set; }
+        public int? AnswerLingoKey { get; set; }
+        public string? AnswerDetail { get; set; }
+        public int? AnswerDetailLingoKey { get; set; }
+        public string? AnswerVideoPath { get; set; }
+        public string? HoverOverBrief { get; set; }
+        public int? HoverOverBriefLingoKey { get; set; }
+
+        /// <summary>
+        /// Nullable, so there are three states (true, false and unset), and a filter on false does
+        /// not match null rows.
+        /// </summary>
+        public bool? IsMain { get; set; }
+        public string? ImagePath { get; set; }
+        public string? Icon { get; set; }
+        public InfographicType Infographic { get; set; }
+        public CardView CardView { get; set; }
+
+        /// <summary>
+        /// Stored as PostgreSQL jsonb, so a non-null value must be valid JSON text or the insert or
+        /// update fails. Null is allowed.
+        /// </summary>
+        [Column(TypeName = "jsonb")]
+        public string? GUI { get; set; }
+        public Guid? PrivacyPolicyId { get; set; }
+        public Guid? ProposerConsentId { get; set; }
+        /// <summary>
+        /// ProposerId, TransactionId and ObjectId have no navigation in CategoryMapperCommon.
+        /// Unlike the consent ids beside them, they are plain values with no declared foreign key.
+        /// </summary>
+        public Guid? ProposerId { get; set; }
+        public Guid? TransactionConsentId { get; set; }
+        public Guid? TransactionId { get; set; }
+        public Guid? ObjectConsentId { get; set; }
+        public Guid? ObjectId { get; set; }
+        [Column(TypeName = "jsonb")]
+        public string? ExtendedData { get; set; }
+        public string? ExchangeName { get; set; }
+        public string? RoutingKey { get; set; }
+        public string? Headers { get; set; }
+        public string? MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string? ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
+        public int? AccountingKey { get; set; }
+        public Guid? ParentCorrelationId { get; set; }
+        public Guid? CorrelationId { get; set; }
+        public Guid? TrackingNumber { get; set; }
+        public Guid? ActionId { get; set; }
+        public Guid? EventId { get; set; }
+        public Guid? ActivityId { get; set; }
+        public Guid? ContractId { get; set; }
+        public bool? IsProducer { get; set; }
+        public bool? IsDistributor { get; set; }
+        public bool? IsRetailer { get; set; }
+        public bool? IsCustomer { get; set; }
+        public bool? IsSystem { get; set; }
+        public bool? IsTrader { get; set; }
+        public bool? IsSponsor { get; set; }
+        public bool? IsPublicBody { get; set; }
+        /// <summary>
+        /// CurrentState is a plain int that defaults to 0. It is independent of CurrentStatusId, so
+        /// changing one does not update the other.
+        /// </summary>
+        public int CurrentState { get; set; }
+        public Guid? CurrentStatusId { get; set; }
+        public Guid? CurrentCommStatusId { get; set; }
+        public Enums.Certification Certification { get; set; }
+        public bool? IsRequisite { get; set; }
+        /// <summary>
+        /// Nothing in this class keeps IsApproved, ApprovedOn and the approver ids consistent.
+        /// Callers have to set them together.
+        /// </summary>
+        public bool? IsApproved { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ApprovedOn { get; set; }
+        public Guid? ApprovedByEmployeeId { get; set; }
+        public Guid? ApprovedByEmployerId { get; set; }
+        /// <summary>
+        /// EF Core treats Version as generated by the database on insert and reads it back after
+        /// SaveChanges.
+        /// </summary>
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int Version { get; set; }
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        /// <summary>
+        /// do not remove: combination of sync, server id and row version will be unique
+        /// </summary>
+        public int SyncId { get; set; }
+        public bool IsBroadcast { get; set; }
+
+        /// <summary>
+        /// do not remove: combination of sync, server id and row version will be unique
+        /// </summary>
+        public DateTime Timestamp { get; set; }
+
+        public bool IsDownload { get; set; }
+        public bool IsDeltaServe { get; set; }
+        public Guid? CreatedByEmployeeId { get; set; }
+        public Guid? CreatedByEmployerId { get; set; }
+        public Guid? ModifiedByEmployeeId { get; set; }
+        public Guid? ModifiedByEmployerId { get; set; }
+        /// <summary>
+        /// These initializers give new entities, DTOs and models the same defaults. Rows loaded
+        /// from the database replace them with the stored values.
+        /// </summary>
+        public NextNode NextNode { get; set; } = NextNode.WizLoop;
+        public UiComponent UiComponent { get; set; } = UiComponent.MergeComponent;
+        public DataDisplay DataDisplay { get; set; } = DataDisplay.MultiView;
+    }
+    public class CategoryMapperCommon : CategoryMapperCommonBase, IMainSubCategoryBaseEntity
+    {
+        /// <summary>
+        /// There are two navigations to ISubCategory. The distinct key names keep SubcategoryType
+        /// and SubCategory as separate relationships.
+        /// </summary>
+        [ForeignKey("SubcategoryTypeId")]
+        public ISubCategory SubcategoryType { get; set; }
+        [ForeignKey("SubCategoryId")]
+        public ISubCategory SubCategory { get; set; }
+        [ForeignKey("ChildCategoryId")]
+        public ICategory ChildCategory { get; set; }
+        [ForeignKey("PrivacyPolicyId")]
+        public IPrivacyPolicy PrivacyPolicy { get; set; }
+        /// <summary>
+        /// Each of the three IConsent navigations has its own ForeignKey name, so EF Core does not
+        /// merge them into one relationship.
+        /// </summary>
+        [ForeignKey("ProposerConsentId")]
+        public IConsent ProposerConsent { get; set; }
+        [ForeignKey("TransactionConsentId")]
+        public IConsent TransactionConsent { get; set; }
+        [ForeignKey("ObjectConsentId")]
+        public IConsent ObjectConsent { get; set; }
+        [ForeignKey("ActionId")]
+        public IAction Action { get; set; }
+        [ForeignKey("EventId")]
+        public IEvent Event { get; set; }
+        [ForeignKey("ActivityId")]
+        public IActivity Activity { get; set; }
+        [ForeignKey("ContractId")]
+        public IContract Contract { get; set; }
+        [ForeignKey("CurrentStatusId")]
+        public IStatus? CurrentStatus { get; set; }
+
+        [ForeignKey("CurrentCommStatusId")]
+        public ICommStatus? CurrentCommStatus { get; set; }
+
+        [ForeignKey("ApprovedByEmployeeId")]
+        public IEmployee? ApprovedByEmployee { get; set; }
+        [ForeignKey("ApprovedByEmployerId")]
+        public IEmployer? ApprovedByEmployer { get; set; }
+        [ForeignKey("CreatedByEmployeeId")]
+        public IEmployee? CreatedByEmployee { get; set; }
+        [ForeignKey("CreatedByEmployerId")]
+        public IEmployer? CreatedByEmployer { get; set; }
+        [ForeignKey("ModifiedByEmployeeId")]
+        public IEmployee? ModifiedByEmployee { get; set; }
+        [ForeignKey("ModifiedByEmployerId")]
+        public IEmployer? ModifiedByEmployer { get; set; }
+    }
+    /// <summary>
+    /// DTO Class
+    /// </summary>
+    public class CategoryMapperCommonDto : CategoryMapperCommonBase
+    {
+        /// <summary>
+        /// Related records travel as short DTOs, which carry no navigations, so serialization stops
+        /// one level deep and cannot loop back.
+        /// </summary>
+        public SubCategoryCommonShortDto? SubcategoryType { get; set; }
+        public SubCategoryCommonShortDto? SubCategory { get; set; }
+        public CategoryCommonShortDto? ChildCategory { get; set; }
+        public PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+        public ConsentCommonShortDto? ProposerConsent { get; set; }
+        public ConsentCommonShortDto? TransactionConsent { get; set; }
+        public ConsentCommonShortDto? ObjectConsent { get; set; }
+        public ActionCommonShortDto? Action { get; set; }
+        public EventCommonShortDto? Event { get; set; }
+        public ActivityCommonShortDto? Activity { get; set; }
+        public ContractCommonShortDto? Contract { get; set; }
+        public StatusCommonShortDto? CurrentStatus { get; set; }
+        public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+        public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+        public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+        public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+        public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+        public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+        public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+    }
+    /// <summary>
+    /// DTO Class
+    /// </summary>
+    public class CategoryMapperCommonShortDto : CategoryMapperCommonBase { }
+    /// <summary>
+    /// Model Class (Not participating in Sync)
+    /// </summary>
+    public class CategoryMapperCommonModel : CategoryMapperCommonBase { }
+}

@@ -1,0 +1,39 @@
+using Zennovik.Core.Domain.Entities.AddressManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zennovik.Core.Domain.Entities.CompanyManagement;
+/// <summary>
+/// Transfer shape for a branch, with related records as short DTOs to keep payloads flat and free
+/// of cycles.
+/// </summary>
+public class BranchCommonDto : BranchCommonBase
+{
+    /// <summary>
+    /// Names mirror the BranchCommon navigations for mapping by name.
+    /// </summary>
+    public SubCategoryCommonShortDto? SubcategoryType { get; set; }
+    public SubCategoryCommonShortDto? SubCategory { get; set; }
+    public AddressCommonShortDto? Address { get; set; }
+    public PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+    public ConsentCommonShortDto? ProposerConsent { get; set; }
+    public ConsentCommonShortDto? TransactionConsent { get; set; }
+    public ConsentCommonShortDto? ObjectConsent { get; set; }
+    public ActionCommonShortDto? Action { get; set; }
+    public EventCommonShortDto? Event { get; set; }
+    public ActivityCommonShortDto? Activity { get; set; }
+    public ContractCommonShortDto? Contract { get; set; }
+    public StatusCommonShortDto? CurrentStatus { get; set; }
+    public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+    public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+    public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+    public UserCommonShortDto? CreatedByUser { get; set; }
+    public UserCommonShortDto? ModifiedByUser { get; set; }
+    public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+    public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+    public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+    public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+}

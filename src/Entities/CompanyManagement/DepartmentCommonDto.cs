@@ -1,0 +1,34 @@
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+
+namespace Zennovik.Core.Domain.Entities.CompanyManagement;
+
+/// <summary>
+/// View copy of a department with linked records as short summaries and no user audit summaries.
+/// </summary>
+public class DepartmentCommonDto : DepartmentCommonBase
+{
+    public SubCategoryCommonShortDto? SubcategoryType { get; set; }
+    public SubCategoryCommonShortDto? SubCategory { get; set; }
+    public PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+    public ConsentCommonShortDto? ProposerConsent { get; set; }
+    public ConsentCommonShortDto? TransactionConsent { get; set; }
+    public ConsentCommonShortDto? ObjectConsent { get; set; }
+    public ActionCommonShortDto? Action { get; set; }
+    public EventCommonShortDto? Event { get; set; }
+    public ActivityCommonShortDto? Activity { get; set; }
+    public ContractCommonShortDto? Contract { get; set; }
+    public StatusCommonShortDto? CurrentStatus { get; set; }
+    public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+    /// <summary>
+    /// Each summary is null when its record was not loaded or its key is null.
+    /// </summary>
+    public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+    public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+    public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+    public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+    public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+    public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+}

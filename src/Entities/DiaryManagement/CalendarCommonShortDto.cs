@@ -1,0 +1,12 @@
+namespace Zennovik.Core.Domain.Entities.DiaryManagement
+{
+    /// <summary>
+    /// Holds only the base fields, with no related entities.
+    /// </summary>
+    public class CalendarCommonShortDto : CalendarCommonBase
+    {
+
+
+    }
+
+}

@@ -1,0 +1,238 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Zennovik.Core.Domain.Contracts;
+using Zennovik.Core.Domain.Enums;
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+
+namespace Zennovik.Core.Domain.Entities.DiaryManagement
+{
+    /// <summary>
+    /// Shared columns for a leave detail row; the entity, transfer, short and model classes all
+    /// inherit these so they stay in step.
+    /// </summary>
+    public abstract class EmployeeLeaveDetailCommonBase : MainSubCategoryBaseEntity, IEmployeeLeaveDetail, IMainSubCategoryBaseEntityBase, IMainBaseEntity, IBaseEntity, IKey, INavigationAccessPath, IObjectConsentPath, ITransactionConsentPath, IProposerConsentPath, IBaseTracker, ICorrelation, ITrack, IVersion, IStateFul, ITimeDuration, ITime, IFlexDataRoute, ITransitRoute, IMassTransitRoute, ITransactionStatus, IScheduleDimension, IApprobationBase, IDataSynchronization, IEmployeeBase, IEntityProcessingBase
+    {
+        /// <summary>
+        /// The setter discards any value, so every leave detail always reports consent key 90205
+        /// whatever is assigned.
+        /// </summary>
+        public override int ConsentKey { get { return 90205; } set { } }
+        public Guid? SubcategoryTypeId { get; set; }
+
+        public Guid? CalendarId { get; set; }
+
+        public Guid? EmployeeId { get; set; }
+
+        public Guid? EmployerId { get; set; }
+
+        public bool? IsShiftSlot { get; set; }
+
+        /// <summary>
+        /// The duration fields are TimeSpan values despite the timestamptz annotation.
+        /// </summary>
+        [DataType("timestamptz")]
+        public TimeSpan? NumberOfDayLeave { get; set; }
+
+        [DataType("timestamptz")]
+        public TimeSpan? NumberOfHourLeave { get; set; }
+
+        public bool? IsEmergencyLeave { get; set; }
+
+        public bool? IsUnauthorisedAbsence { get; set; }
+
+        public string? ImagePath { get; set; }
+
+        public string? Icon { get; set; }
+
+        public InfographicType Infographic { get; set; }
+
+        public Guid? PrivacyPolicyId { get; set; }
+
+        public Guid? ProposerConsentId { get; set; }
+
+        public Guid? ProposerId { get; set; }
+
+        public Guid? TransactionConsentId { get; set; }
+
+        public Guid? TransactionId { get; set; }
+
+        public Guid? ObjectConsentId { get; set; }
+
+        public Guid? ObjectId { get; set; }
+
+        /// <summary>
+        /// Route and ExtendedData are stored as jsonb, so any text written here must be valid JSON
+        /// or PostgreSQL rejects the row.
+        /// </summary>
+        [Column(TypeName = "jsonb")]
+        public string? Route { get; set; }
+
+        /// <summary>
+        /// Locations use the Npgsql point type and Distance a line segment, tying these columns to
+        /// PostgreSQL.
+        /// </summary>
+        public NpgsqlTypes.NpgsqlPoint? StartLocation { get; set; }
+
+        public NpgsqlTypes.NpgsqlPoint? CurrentLocation { get; set; }
+
+        public NpgsqlTypes.NpgsqlPoint? EndLocation { get; set; }
+
+        public NpgsqlTypes.NpgsqlLSeg? Distance { get; set; }
+
+        public Guid? GeoLocationId { get; set; }
+
+        /// <summary>
+        /// StartDateTime is required while EndDateTime may be null, so a leave can be open-ended.
+        /// </summary>
+        [DataType("timestamptz")]
+        public DateTime StartDateTime { get; set; }
+
+        [DataType("timestamptz")]
+        public DateTime? EndDateTime { get; set; }
+
+        [DataType("timestamptz")]
+        public TimeSpan? TimeDuration { get; set; }
+
+        public string? HLCTimeZone { get; set; }
+
+        public int? NumberOfSlots { get; set; }
+
+        public int? NumberOfShifts { get; set; }
+
+        [DataType("timestamptz")]
+        public TimeSpan? Delay { get; set; }
+        [Column(TypeName = "jsonb")]
+        public string? ExtendedData { get; set; }
+
+        public string? ExchangeName { get; set; }
+
+        public string? RoutingKey { get; set; }
+
+        public string? Headers { get; set; }
+
+        public string? MessageType { get; set; }
+
+        public int? Priority { get; set; }
+
+        public string? ReplyToQueue { get; set; }
+
+        public bool? IsPersisted { get; set; }
+
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
+
+        public int? AccountingKey { get; set; }
+
+        public Guid? ParentCorrelationId { get; set; }
+
+        public Guid? CorrelationId { get; set; }
+
+        public Guid? TrackingNumber { get; set; }
+
+        public Guid? ActionId { get; set; }
+
+        public Guid? EventId { get; set; }
+
+        public Guid? ActivityId { get; set; }
+
+        public Guid? ContractId { get; set; }
+
+        /// <summary>
+        /// CurrentState is a non-nullable int and defaults to 0 when not set.
+        /// </summary>
+        public int CurrentState { get; set; }
+
+        public Guid? CurrentStatusId { get; set; }
+
+        public Guid? CurrentCommStatusId { get; set; }
+
+        /// <summary>
+        /// Year is required; the other calendar parts are optional and can be left null.
+        /// </summary>
+        public int Year { get; set; }
+
+        public int? DayOfYear { get; set; }
+
+        public int? WeekOfYear { get; set; }
+
+        public int? DayOfMonth { get; set; }
+
+        public int? HourOfDay { get; set; }
+
+        public int? MinOfHour { get; set; }
+
+        public bool? IsUnavailable { get; set; }
+
+        public int? Interval { get; set; }
+
+        public int? Occurrence { get; set; }
+
+        public SchedulingFrequency? Frequency { get; set; }
+
+        public string? CronExpression { get; set; }
+
+        public Month? MonthOfYear { get; set; }
+
+        public System.DayOfWeek? DayOfWeek { get; set; }
+
+        public Certification Certification { get; set; }
+
+        public bool? IsRequisite { get; set; }
+
+
+        #region ApprobationBase
+        public bool? IsApproved { get; set; }
+
+        [DataType("timestamptz")]
+        public DateTime? ApprovedOn { get; set; }
+
+        public Guid? ApprovedByEmployeeId { get; set; }
+
+        public Guid? ApprovedByEmployerId { get; set; }
+
+        #endregion ApprobationBase
+
+        #region SynchronizationBase
+        /// <summary>
+        /// Version and SyncId are marked as database-generated identity values, so values set in
+        /// code are not meant to be stored.
+        /// </summary>
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int Version { get; set; }
+
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int SyncId { get; set; }
+
+        public bool IsBroadcast { get; set; }
+
+        /// <summary>
+        /// Timestamp is a plain DateTime with no timestamptz annotation, unlike the other date
+        /// fields.
+        /// </summary>
+        public DateTime Timestamp { get; set; }
+
+        public bool IsDownload { get; set; }
+
+        public bool IsDeltaServe { get; set; }
+
+        #endregion SychronizationBase
+
+        #region Processing Employee/Employer (8)
+
+        /// <summary>
+        /// These Ids back the created-by and modified-by links on the entity; each pair splits the
+        /// actor into employee or employer.
+        /// </summary>
+        public Guid? CreatedByEmployeeId { get; set; }
+
+        public Guid? CreatedByEmployerId { get; set; }
+
+        public Guid? ModifiedByEmployeeId { get; set; }
+
+        public Guid? ModifiedByEmployerId { get; set; }
+        #endregion Processing Employee/Employer
+
+    }
+}

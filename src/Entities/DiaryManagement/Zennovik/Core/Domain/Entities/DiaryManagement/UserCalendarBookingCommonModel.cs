@@ -1,0 +1,7 @@
+namespace Zennovik.Core.Domain.Entities.DiaryManagement.Zennovik.Core.Domain.Entities.DiaryManagement;
+/// <summary>
+/// Carries only the base fields.
+/// </summary>
+public class UserCalendarBookingCommonModel : UserCalendarBookingCommonBase
+{
+}

@@ -1,0 +1,8 @@
+namespace Zennovik.Core.Domain.Entities.DiaryManagement.Zennovik.Core.Domain.Entities.DiaryManagement;
+
+/// <summary>
+/// Keys and scalars only, with no related records.
+/// </summary>
+public class UserCalendarBookingCommonShortDto : UserCalendarBookingCommonBase
+{
+}

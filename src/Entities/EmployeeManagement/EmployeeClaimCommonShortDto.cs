@@ -1,0 +1,10 @@
+namespace Zennovik.Core.Domain.Entities.EmployeeManagement
+{
+    /// <summary>
+    /// EmployeeClaimCommonShortDto class
+    /// </summary>
+    public class EmployeeClaimCommonShortDto : EmployeeClaimCommonBase
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zennovik.Core.Domain.Entities.FreightManagement;
+
+/// <summary>
+/// Adds nothing to the base; the short form carries only the inherited delivery fields.
+/// </summary>
+public class ShipmentDeliveryCommonShortDto: ShipmentDeliveryCommonBase
+{
+}

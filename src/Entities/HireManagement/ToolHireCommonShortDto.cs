@@ -1,0 +1,11 @@
+using System.Text.Json.Serialization;
+using Zennovik.Core.Common.Dtos;
+
+namespace Zennovik.Core.Domain.Entities.HireManagement;
+
+/// <summary>
+/// Carries only the base columns, with no related records.
+/// </summary>
+public class ToolHireCommonShortDto : ToolHireCommonBase
+{
+}

@@ -1,0 +1,11 @@
+using System.Text.Json.Serialization;
+using Zennovik.Core.Common.Dtos;
+
+namespace Zennovik.Core.Domain.Entities.HireManagement;
+
+/// <summary>
+/// Same members as the base, with nothing added.
+/// </summary>
+public class TransportHireCommonModel : TransportHireCommonBase
+{
+}

@@ -1,0 +1,55 @@
+using Microsoft.EntityFrameworkCore;
+using System.Text.Json.Serialization;
+using Zennovik.Core.Common.Enums;
+using Zennovik.Core.Domain.Contracts;
+using NetTopologySuite.Geometries;
+using Zennovik.Core.Common.Interfaces;
+using Zennovik.Core.Common.Dtos;
+using Zennovik.Core.Domain.Models;
+using Zennovik.Core.Domain.Entities.ActivityManagement;
+using Zennovik.Core.Domain.Entities.ActivityManagement.AssignmentManagement;
+using Zennovik.Core.Domain.Entities.AddressManagement;
+using Zennovik.Core.Domain.Entities.AccountManagement;
+using Zennovik.Core.Domain.Entities.ApparatusManagement;
+using Zennovik.Core.Domain.Entities.BillManagement;
+using Zennovik.Core.Domain.Entities.CarrierManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement.IndustrieManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement.MaterialManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement.PaymentManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement.RegularrityManagement;
+using Zennovik.Core.Domain.Entities.CareLogManagement;
+using Zennovik.Core.Domain.Entities.CatholicDatumManagement;
+using Zennovik.Core.Domain.Entities.ClientManagement;
+using Zennovik.Core.Domain.Entities.DepartmentManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.EmploymentManagement;
+using Zennovik.Core.Domain.Entities.FinancialManagement;
+using Zennovik.Core.Domain.Entities.FreightManagement;
+using Zennovik.Core.Domain.Entities.GeographyManagement;
+using Zennovik.Core.Domain.Entities.HireManagement;
+using Zennovik.Core.Domain.Entities.PartyRelationManagement;
+using Zennovik.Core.Domain.Entities.PartyRelationManagement.PersonRelationshipManagement;
+using Zennovik.Core.Domain.Entities.PartyRelationManagement.PartyClassificationManagement;
+using Zennovik.Core.Domain.Entities.PartyManagement;
+using Zennovik.Core.Domain.Entities.ProfessionTypeManagement;
+using Zennovik.Core.Domain.Entities.AccidentManagement;
+using Zennovik.Core.Domain.Entities.SaleManagement;
+using Zennovik.Core.Domain.Entities.ServiceManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.StateManagement.DiaryManagement;
+using Zennovik.Core.Domain.Entities.StorageManagement;
+using Zennovik.Core.Domain.Entities.TitlingManagement;
+using Zennovik.Core.Domain.Entities.TransportManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
+namespace Zennovik.Core.Domain.Entities.HireManagement;
+
+/// <summary>
+/// Carries only the base columns, with no related records. It is the lightest transport hire shape;
+/// the many imported namespaces add no members. Use it where the related records are not needed,
+/// and TransportHireCommonDto where they are.
+/// </summary>
+public class TransportHireCommonShortDto : TransportHireCommonBase
+{
+}

@@ -1,0 +1,13 @@
+using Ate.Core.Common.Enums;
+
+namespace Zennovik.Core.Domain.Entities.JobManagement;
+
+#region Attachment
+
+/// <summary>
+/// AcquiredAttachmentCommonShortDto class, for entity 'AcquiredAttachment'
+/// </summary>
+public class AcquiredAttachmentCommonShortDto : AcquiredAttachmentCommonBase
+{
+}
+#endregion

@@ -1,0 +1,21 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.PaymentManagement;
+using Zennovik.Core.Domain.Entities.DeliveryManagement;
+using Zennovik.Core.Domain.Interfaces.MedicationsManagement;
+
+namespace Zennovik.Core.Domain.Entities.MedicationManagement
+{
+    /// <summary>
+    /// Adds nothing to the base fields.
+    /// </summary>
+    public  class MedicineCommonModel : MedicineCommonBase
+    {
+        #region Common Model Specific Navigation Properties
+
+        #endregion
+    }
+}

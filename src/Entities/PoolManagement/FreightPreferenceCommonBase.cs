@@ -1,0 +1,401 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+using Zennovik.Core.Common.ValueObjects;
+using Zennovik.Core.Domain.Contracts;
+using Zennovik.Core.Domain.Enums;
+
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+
+using NpgsqlTypes;
+
+namespace Zennovik.Core.Domain.Entities.PoolManagement;
+
+public abstract class FreightPreferenceCommonBase : MainSubCategoryBaseEntity,
+    IFreightPreference,
+    INavigationAccessPath, IObjectConsentPath, ITransactionConsentPath, IProposerConsentPath,
+    IFlexDataRoute, ITransitRoute, ICorrelation, ITrack, IMassTransitRoute, ITransactionStatus,
+    IStateFul, IApprobationBase, IDataSynchronization, IVersion, IUserBase, IEmployeeBase
+{
+    /// <summary>
+    /// ConsentKey always reads 19402 for preferences; assignments are discarded, which keeps it
+    /// distinct from the pool key 19400.
+    /// </summary>
+    public override int ConsentKey { get => 19402; set => _ = value; }
+
+    public Guid? SubcategoryTypeId { get; set; }
+
+
+    [StringLength(255)]
+    public string? ImagePath { get; set; }
+
+
+    [StringLength(255)]
+    public string? Icon { get; set; }
+
+
+    /// <summary>
+    /// Infographic is not mapped and reads back as None after a load.
+    /// </summary>
+    [NotMapped]
+    public InfographicType Infographic { get; set; } = InfographicType.None;
+
+
+    /// <summary>
+    /// The delivery option flags are nullable, so null means not chosen, as distinct from false.
+    /// </summary>
+    public bool ? IsSignatureConfirmation { get; set; }
+
+
+    public bool ? IsDeliveryNotifications { get; set; }
+
+
+    public bool? IsDeliveryTimeWindow { get; set; }
+
+
+    public bool? IsInternationalShipping { get; set; }
+
+
+    public bool? IsExpressShipping { get; set; }
+
+
+    /// <summary>
+    /// ArialPlan2D, CenterPoint and GeoLocalRadius are stored independently; nothing here checks
+    /// that the point lies inside the polygon or that the radius is positive.
+    /// </summary>
+    public NpgsqlPolygon? ArialPlan2D { get; set; }
+
+
+    public decimal ? GeoLocalRadius { get; set; }
+
+
+    public NpgsqlPoint? CenterPoint { get; set; }
+
+
+    /// <summary>
+    /// MaxDistance is a line segment, so a length must be derived from its end points.
+    /// </summary>
+    public NpgsqlLSeg? MaxDistance { get; set; }
+
+
+    /// <summary>
+    /// AdministrativeData and ExtendedData are raw jsonb text that PostgreSQL validates on save.
+    /// </summary>
+    [Column(TypeName = "jsonb")]
+    public string? AdministrativeData { get; set; }
+
+
+    public bool? IsServiceCost { get; set; }
+
+
+    public bool? IsServiceQuality { get; set; }
+
+
+    public Guid? PrivacyPolicyId { get; set; }
+
+
+    public Guid? ProposerConsentId { get; set; }
+
+    
+    public Guid? ProposerId { get; set; }
+
+
+    public Guid? TransactionConsentId { get; set; }
+
+
+    public Guid? TransactionId { get; set; }
+
+
+    public Guid? ObjectConsentId { get; set; }
+
+
+    public Guid? ObjectId { get; set; }
+
+ 
+    [Column(TypeName = "jsonb")]
+    public string? ExtendedData { get; set; }
+
+
+    /// <summary>
+    /// Messaging fields are limited to 255 characters each.
+    /// </summary>
+    [StringLength(255)]
+    public string? ExchangeName { get; set; }
+
+
+    [StringLength(255)]
+    public string? RoutingKey { get; set; }
+
+
+    [StringLength(255)]
+    public string? Headers { get; set; }
+
+
+    [StringLength(255)]
+    public string? MessageType { get; set; }
+
+
+    public int? Priority { get; set; }
+
+
+    [StringLength(255)]
+    public string? ReplyToQueue { get; set; }
+
+
+    public bool? IsPersisted { get; set; }
+
+
+    [DataType("timestamptz")]
+    public DateTime? ExpirationTime { get; set; }
+
+
+    public int? AccountingKey { get; set; }
+
+
+    public Guid? ParentCorrelationId { get; set; }
+
+
+    public Guid? CorrelationId { get; set; }
+
+
+    public Guid? TrackingNumber { get; set; }
+
+
+    public Guid? ActionId { get; set; }
+
+
+    public Guid? EventId { get; set; }
+
+
+    public Guid? ActivityId { get; set; }
+
+
+    public Guid? ContractId { get; set; }
+
+
+    /// <summary>
+    /// CurrentState starts at -1 so an unset state differs from state 0.
+    /// </summary>
+    public int CurrentState { get; set; } = -1;
+
+
+    public Guid? CurrentStatusId { get; set; }
+
+
+    public Guid? CurrentCommStatusId { get; set; }
+
+
+    public Certification Certification { get; set; }
+
+
+    /// <summary>
+    /// IsRequisite starts as false, not null.
+    /// </summary>
+    public bool? IsRequisite { get; set; } = false;
+
+
+    public bool? IsApproved { get; set; }
+
+
+    [DataType("timestamptz")]
+    public DateTime? ApprovedOn { get; set; }
+
+
+    public Guid? ApprovedByEmployeeId { get; set; }
+
+
+    public Guid? ApprovedByEmployerId { get; set; }
+
+
+    /// <summary>
+    /// Version and SyncId are generated by the store and checked as concurrency tokens on save;
+    /// values set in code are ignored.
+    /// </summary>
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [Timestamp]
+    public int Version { get; set; }
+
+
+    /// <summary>
+    /// A stale SyncId makes the update fail just as a stale Version does.
+    /// </summary>
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [Timestamp]
+    public int SyncId { get; set; }
+
+
+    public bool IsBroadcast { get; set; }
+
+
+    public DateTime Timestamp { get; set; }
+
+
+    public bool IsDownload { get; set; }
+
+
+    public bool IsDeltaServe { get; set; }
+
+
+    public Guid? CreatedByUserId { get; set; }
+
+
+    public Guid? ModifiedByUserId { get; set; }
+
+
+    public Guid? CreatedByEmployeeId { get; set; }
+
+
+    public Guid? CreatedByEmployerId { get; set; }
+
+
+    public Guid? ModifiedByEmployeeId { get; set; }
+
+
+    public Guid? ModifiedByEmployerId { get; set; }
+
+}
+
+/// <summary>
+/// Entity form of the preference: it has no freight route, unlike the pool, and each navigation's
+/// ForeignKey must name an id on the base.
+/// </summary>
+public class FreightPreferenceCommon : FreightPreferenceCommonBase, IMainSubCategoryBaseEntity
+{
+    [ForeignKey(nameof(SubcategoryTypeId))]
+    public ISubCategory? SubcategoryType { get; set; }
+
+    [ForeignKey(nameof(SubCategoryId))]
+    public ISubCategory? SubCategory { get; set; }
+
+    [ForeignKey(nameof(PrivacyPolicyId))]
+    public IPrivacyPolicy? PrivacyPolicy { get; set; }
+
+
+    [ForeignKey(nameof(ProposerConsentId))]
+    public IConsent? ProposerConsent { get; set; }
+
+
+    [ForeignKey(nameof(TransactionConsentId))]
+    public IConsent? TransactionConsent { get; set; }
+
+
+    [ForeignKey(nameof(ObjectConsentId))]
+    public IConsent? ObjectConsent { get; set; }
+
+    [ForeignKey(nameof(ActionId))]
+    public IAction? Action { get; set; }
+
+
+    [ForeignKey(nameof(EventId))]
+    public IEvent? Event { get; set; }
+
+
+    [ForeignKey(nameof(ActivityId))]
+    public IActivity? Activity { get; set; }
+
+
+    [ForeignKey(nameof(ContractId))]
+    public IContract? Contract { get; set; }
+
+
+    [ForeignKey(nameof(CurrentStatusId))]
+    public IStatus? CurrentStatus { get; set; }
+
+
+    [ForeignKey(nameof(CurrentCommStatusId))]
+    public ICommStatus? CurrentCommStatus { get; set; }
+
+
+    [ForeignKey(nameof(ApprovedByEmployeeId))]
+    public IEmployee? ApprovedByEmployee { get; set; }
+
+
+    [ForeignKey(nameof(ApprovedByEmployerId))]
+    public IEmployer? ApprovedByEmployer { get; set; }
+
+
+    [ForeignKey(nameof(CreatedByUserId))]
+    public IUser? CreatedByUser { get; set; }
+
+
+    [ForeignKey(nameof(ModifiedByUserId))]
+    public IUser? ModifiedByUser { get; set; }
+
+
+    [ForeignKey(nameof(CreatedByEmployeeId))]
+    public IEmployee? CreatedByEmployee { get; set; }
+
+
+    [ForeignKey(nameof(CreatedByEmployerId))]
+    public IEmployer? CreatedByEmployer { get; set; }
+
+
+    [ForeignKey(nameof(ModifiedByEmployeeId))]
+    public IEmployee? ModifiedByEmployee { get; set; }
+
+
+    [ForeignKey(nameof(ModifiedByEmployerId))]
+    public IEmployer? ModifiedByEmployer { get; set; }
+}
+
+/// <summary>
+/// Transfer form using short DTOs with names matching the entity's navigations.
+/// </summary>
+public class FreightPreferenceCommonDto : FreightPreferenceCommonBase
+{
+
+    public Entities.CategoryManagement.SubCategoryCommonShortDto? SubcategoryType { get; set; }
+
+    public Entities.CategoryManagement.SubCategoryCommonShortDto? SubCategory { get; set; }
+    
+    public Entities.UserManagement.PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+
+    public Entities.CategoryManagement.ConsentCommonShortDto? ProposerConsent { get; set; }
+
+    public Entities.CategoryManagement.ConsentCommonShortDto? TransactionConsent { get; set; }
+
+    public Entities.CategoryManagement.ConsentCommonShortDto? ObjectConsent { get; set; }
+
+
+    public Entities.StateManagement.ActionCommonShortDto? Action { get; set; }
+
+    public Entities.StateManagement.EventCommonShortDto? Event { get; set; }
+
+    public Entities.StateManagement.ActivityCommonShortDto? Activity { get; set; }
+
+    public Entities.StateManagement.ContractCommonShortDto? Contract { get; set; }
+
+    public Entities.StateManagement.StatusCommonShortDto? CurrentStatus { get; set; }
+
+    public Entities.StateManagement.CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+
+    public Entities.EmployeeManagement.EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+
+    public Entities.EmployeeManagement.EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+
+    public Entities.UserManagement.UserCommonShortDto? CreatedByUser { get; set; }
+
+    public Entities.UserManagement.UserCommonShortDto? ModifiedByUser { get; set; }
+
+    public Entities.EmployeeManagement.EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+
+    public Entities.EmployeeManagement.EmployerCommonShortDto? CreatedByEmployer { get; set; }
+
+    public Entities.EmployeeManagement.EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+
+    public Entities.EmployeeManagement.EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+}
+
+/// <summary>
+/// Short and model forms carry only the base fields.
+/// </summary>
+public class FreightPreferenceCommonShortDto : FreightPreferenceCommonBase
+{
+
+}
+
+public class FreightPreferenceCommonModel : FreightPreferenceCommonBase
+{
+
+}

@@ -1,0 +1,39 @@
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zennovik.Core.Domain.Entities.ProfileManagement
+{
+    /// <summary>
+    /// Detailed transfer object. The navigations are flattened to short DTOs that carry only
+    /// scalars, so nesting stops at one level.
+    /// </summary>
+    public class HumanBodyPartCommonDto : HumanBodyPartCommonBase
+    {
+        #region FK
+        /// <summary>
+        /// Names mirror the entity navigations, which keeps name-based mapping aligned.
+        /// </summary>
+        public SubCategoryCommonShortDto SubcategoryType { get; set; }
+        public SubCategoryCommonShortDto SubCategory { get; set; }
+        public PrivacyPolicyCommonShortDto PrivacyPolicy { get; set; }
+        public ConsentCommonShortDto ProposerConsent { get; set; }
+        public ConsentCommonShortDto TransactionConsent { get; set; }
+        public ConsentCommonShortDto ObjectConsent { get; set; }
+        public ActionCommonShortDto Action { get; set; }
+        public EventCommonShortDto Event { get; set; }
+        public ActivityCommonShortDto Activity { get; set; }
+        public ContractCommonShortDto Contract { get; set; }
+        public StatusCommonShortDto CurrentStatus { get; set; }
+        public CommStatusCommonShortDto CurrentCommStatus { get; set; }
+        public EmployeeCommonShortDto ApprovedByEmployee { get; set; }
+        public EmployerCommonShortDto ApprovedByEmployer { get; set; }
+        public EmployeeCommonShortDto CreatedByEmployee { get; set; }
+        public EmployerCommonShortDto CreatedByEmployer { get; set; }
+        public EmployeeCommonShortDto ModifiedByEmployee { get; set; }
+        public EmployerCommonShortDto ModifiedByEmployer { get; set; }
+        #endregion
+    }
+}

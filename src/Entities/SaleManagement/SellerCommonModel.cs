@@ -1,0 +1,8 @@
+namespace Zennovik.Core.Domain.Entities.SaleManagement;
+
+/// <summary>
+/// Base seller fields only, without links.
+/// </summary>
+public class SellerCommonModel : SellerCommonBase
+{
+}

@@ -1,0 +1,9 @@
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.WizardManagement;
+
+namespace Zennovik.Core.Domain.Entities.SportsManagement;
+/// <summary>
+/// Short form adds nothing to the base, so it carries keys and scalar fields only.
+/// </summary>
+public class GameCommonShortDto : GameCommonBase {
+}

@@ -1,0 +1,40 @@
+using Zennovik.Core.Common;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
+
+namespace Zennovik.Core.Domain.Entities.SportsManagement;
+    /// <summary>
+    /// Full transfer object carrying each linked record as a short transfer object, named to match
+    /// the entity navigations.
+    /// </summary>
+    public class GamePrizeAwardCommonDto: GamePrizeAwardCommonBase
+    {
+        public SubCategoryCommonShortDto? SubcategoryType { get; set; }
+        public SubCategoryCommonShortDto? SubCategory { get; set; }
+        public GameCommonShortDto? Game { get; set; }
+        /// <summary>
+        /// Named ApparatusConsent to match the entity navigation, which is keyed by AwardConsentId.
+        /// </summary>
+        public ConsentCommonShortDto? ApparatusConsent { get; set; }
+        public PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+        public ConsentCommonShortDto? ProposerConsent { get; set; }
+        public ConsentCommonShortDto? TransactionConsent { get; set; }
+        public ConsentCommonShortDto? ObjectConsent { get; set; }
+        public ActionCommonShortDto? Action { get; set; }
+        public EventCommonShortDto? Event { get; set; }
+        public ActivityCommonShortDto? Activity { get; set; }
+        public ContractCommonShortDto? Contract { get; set; }
+        public StatusCommonShortDto? CurrentStatus { get; set; }
+        public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+        public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+        public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+        public UserCommonShortDto? CreatedByUser { get; set; }
+        public UserCommonShortDto? ModifiedByUser { get; set; }
+        public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+        public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+        public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+        public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+    }

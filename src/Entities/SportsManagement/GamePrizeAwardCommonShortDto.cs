@@ -1,0 +1,12 @@
+using Zennovik.Core.Common;
+using Zennovik.Core.Domain.Enums;
+using Zennovik.Core.Domain.Models;
+
+
+namespace Zennovik.Core.Domain.Entities.SportsManagement;
+    /// <summary>
+    /// Adds nothing to the base, so it carries columns only with no linked records.
+    /// </summary>
+    public class GamePrizeAwardCommonShortDto : GamePrizeAwardCommonBase
+    {
+    }

@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Zennovik.Core.Domain.Entities.SportsManagement
+{
+    /// <summary>
+    /// Short transfer shape: base columns only, with no nested views.
+    /// </summary>
+    public class PlayerScoreboardCommonShortDto : PlayerScoreboardCommonBase
+    {
+    };
+}

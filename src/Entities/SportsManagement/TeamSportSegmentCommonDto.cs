@@ -1,0 +1,48 @@
+using NpgsqlTypes;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
+namespace Zennovik.Core.Domain.Entities.SportsManagement
+{
+    /// <summary>
+    /// Full transfer shape: each navigation is replaced by a short DTO, so nested records do not
+    /// bring their own children.
+    /// </summary>
+    public class TeamSportSegmentCommonDto : TeamSportSegmentCommonBase
+    {
+        #region Child
+
+        public SubCategoryCommonShortDto SubcategoryType { get; set; }
+        public SubCategoryCommonShortDto SubCategory { get; set; }
+        public PrivacyPolicyCommonShortDto PrivacyPolicy { get; set; }
+        public ConsentCommonShortDto ProposerConsent { get; set; }
+
+        public ConsentCommonShortDto TransactionConsent { get; set; }
+        public ConsentCommonShortDto ObjectConsent { get; set; }
+
+        public ActionCommonShortDto Action { get; set; }
+        public EventCommonShortDto Event { get; set; }
+        public ActivityCommonShortDto Activity { get; set; }
+        public ContractCommonShortDto Contract { get; set; }
+
+        public StatusCommonShortDto CurrentStatus { get; set; }
+        public CommStatusCommonShortDto CurrentCommStatus { get; set; }
+
+        public EmployeeCommonShortDto ApprovedByEmployee { get; set; }
+        public EmployerCommonShortDto ApprovedByEmployer { get; set; }
+
+        public UserCommonShortDto CreatedByUser { get; set; }
+        public UserCommonShortDto ModifiedByUser { get; set; }
+
+        public EmployeeCommonShortDto CreatedByEmployee { get; set; }
+        public EmployerCommonShortDto CreatedByEmployer { get; set; }
+
+        public EmployeeCommonShortDto ModifiedByEmployee { get; set; }
+        public EmployerCommonShortDto ModifiedByEmployer { get; set; }
+
+        #endregion
+
+    }
+}

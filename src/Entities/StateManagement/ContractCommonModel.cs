@@ -1,0 +1,11 @@
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+
+namespace Zennovik.Core.Domain.Entities.StateManagement
+{
+    /// <summary>
+    /// Holds only the base fields; it adds no members.
+    /// </summary>
+    public class ContractCommonModel : ContractCommonBase
+    {
+    }
+}

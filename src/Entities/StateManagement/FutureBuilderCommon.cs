@@ -1,0 +1,234 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Zennovik.Core.Domain.Contracts;
+using Zennovik.Core.Domain.Entities.BucketManager;
+using Zennovik.Core.Domain.Entities.BucketManager.Interface;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Enums;
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+using Zennovik.Core.Domain.Metadata;
+using Zennovik.Core.Domain.Aspects;
+using Zennovik.Core.Domain.Consts;
+using Zennovik.Core.Domain.Entities.ServerManagement.Interface;
+using Zennovik.Core.Domain.Enums.ServerManagement;
+
+namespace Zennovik.Core.Domain.Entities.StateManagement;
+
+/// <summary>
+/// Shared columns for a planned job: timing, message routing, tracking, approval and sync fields.
+/// Each concrete shape adds only the navigations it needs.
+/// </summary>
+public abstract class FutureBuilderCommonBase : MainSubCategoryBaseEntity,
+    IFutureBuilder, IApprobationBase, IDataSynchronization
+{
+    /// <summary>
+    /// Fixed key per type; the setter drops any value, so a stored or mapped value can never
+    /// replace 29208.
+    /// </summary>
+    public override int ConsentKey { get => 29208; set { } }
+
+    public Guid? SubcategoryTypeId { get; set; }
+    public Guid? ParentFutureBuilderId { get; set; }
+    public Guid? ParentEventId { get; set; }
+    public Guid? StateId { get; set; }
+    public Guid? LinkInId { get; set; }
+    public Guid? LinkOutId { get; set; }
+    public string? ImagePath { get; set; }
+    public string? Icon { get; set; }
+    public InfographicType Infographic { get; set; }
+    public Guid? PrivacyPolicyId { get; set; }
+    public Guid? ProposerConsentId { get; set; }
+    public Guid? ProposerId { get; set; }
+    public Guid? TransactionConsentId { get; set; }
+    public Guid? TransactionId { get; set; }
+    public Guid? ObjectConsentId { get; set; }
+    public Guid? ObjectId { get; set; }
+    /// <summary>
+    /// DataType only annotates the property with a type name for validation or UI code; the column
+    /// type is set only by Column(TypeName) or fluent mapping.
+    /// </summary>
+    [DataType("timestamptz")]
+    public DateTime StartDateTime { get; set; }
+    [DataType("timestamptz")]
+    public DateTime? EndDateTime { get; set; }
+    /// <summary>
+    /// A TimeSpan is an interval and not an instant, so the timestamptz label does not describe
+    /// this value; check the real column mapping before changing it.
+    /// </summary>
+    [DataType("timestamptz")]
+    public TimeSpan? TimeDuration { get; set; }
+    /// <summary>
+    /// Kept as a string beside the UTC instants, so each reader has to resolve local times from
+    /// this zone itself.
+    /// </summary>
+    public string? HLCTimeZone { get; set; }
+    public Int32? NumberOfSlots { get; set; }
+    public Int32? NumberOfShifts { get; set; }
+    [DataType("timestamptz")]
+    public TimeSpan? Delay { get; set; }
+    /// <summary>
+    /// "new" hides the inherited ExtendedData so this declaration, with its jsonb column type, is
+    /// the one the mapping sees; the text has to be valid JSON or the database rejects it.
+    /// </summary>
+    [Column(TypeName = "jsonb")]
+    public new string? ExtendedData { get; set; }
+    /// <summary>
+    /// Routing fields for publishing the job as a message; all are nullable, so a job can exist
+    /// without any routing set.
+    /// </summary>
+    public string? ExchangeName { get; set; }
+    public string? RoutingKey { get; set; }
+    public string? Headers { get; set; }
+    public string? MessageType { get; set; }
+    public int? Priority { get; set; }
+    public string? ReplyToQueue { get; set; }
+    public bool? IsPersisted { get; set; }
+    [DataType("timestamptz")]
+    public DateTime? ExpirationTime { get; set; }
+    public Int32? AccountingKey { get; set; }
+    public Guid? ParentCorrelationId { get; set; }
+    public Guid? CorrelationId { get; set; }
+    public Guid? TrackingNumber { get; set; }
+    public Guid? ActionId { get; set; }
+    public Guid? EventId { get; set; }
+    public Guid? ActivityId { get; set; }
+    public Guid? ContractId { get; set; }
+    /// <summary>
+    /// Plain integer state kept separately from CurrentStatusId; nothing here keeps the two in
+    /// step.
+    /// </summary>
+    public int CurrentState { get; set; }
+    public Guid? CurrentStatusId { get; set; }
+    public Guid? CurrentCommStatusId { get; set; }
+    public Certification Certification { get; set; }
+    public bool? IsRequisite { get; set; }
+    public bool? IsApproved { get; set; }
+    [DataType("timestamptz")]
+    public DateTime? ApprovedOn { get; set; }
+    public Guid? ApprovedByEmployeeId { get; set; }
+    public Guid? ApprovedByEmployerId { get; set; }
+    /// <summary>
+    /// Marked as generated by the database, so values set in code are not sent on insert; read the
+    /// number back after saving.
+    /// </summary>
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int Version { get; set; }
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int SyncId { get; set; }
+    /// <summary>
+    /// Sync flags are non-nullable and default to false on new instances until a caller sets them.
+    /// </summary>
+    public bool IsBroadcast { get; set; }
+    public DateTime Timestamp { get; set; }
+    public bool IsDownload { get; set; }
+    public bool IsDeltaServe { get; set; }
+    public Guid? CreatedByEmployeeId { get; set; }
+    public Guid? CreatedByEmployerId { get; set; }
+    public Guid? ModifiedByEmployeeId { get; set; }
+    public Guid? ModifiedByEmployerId { get; set; }
+}
+
+/// <summary>
+/// Persisted shape; each navigation is typed as an interface and named by its foreign-key property,
+/// so the model builder has to map every interface to a concrete type.
+/// </summary>
+public class FutureBuilderCommon : FutureBuilderCommonBase
+{
+    [ForeignKey("SubcategoryTypeId")]
+    public ISubCategory? SubcategoryType { get; set; }
+    /// <summary>
+    /// SubCategoryId is not declared here, so it has to come from MainSubCategoryBaseEntity.
+    /// </summary>
+    [ForeignKey("SubCategoryId")]
+    public ISubCategory? SubCategory { get; set; }
+    [ForeignKey("ParentFutureBuilderId")]
+    public IFutureBuilder? ParentFutureBuilder { get; set; }
+    [ForeignKey("ParentEventId")]
+    public IEvent? ParentEvent { get; set; }
+    [ForeignKey("StateId")]
+    public IState? State { get; set; }
+    [ForeignKey("LinkInId")]
+    public ILinkingKey? LinkIn { get; set; }
+    [ForeignKey("LinkOutId")]
+    public ILinkingKey? LinkOut { get; set; }
+    [ForeignKey("PrivacyPolicyId")]
+    public IPrivacyPolicy? PrivacyPolicy { get; set; }
+    [ForeignKey("ProposerConsentId")]
+    public IConsent? ProposerConsent { get; set; }
+    [ForeignKey("TransactionConsentId")]
+    public IConsent? TransactionConsent { get; set; }
+    [ForeignKey("ObjectConsentId")]
+    public IConsent? ObjectConsent { get; set; }
+    [ForeignKey("ActionId")]
+    public IAction? Action { get; set; }
+    [ForeignKey("EventId")]
+    public IEvent? Event { get; set; }
+    [ForeignKey("ActivityId")]
+    public IActivity? Activity { get; set; }
+    [ForeignKey("ContractId")]
+    public IContract? Contract { get; set; }
+    [ForeignKey("CurrentStatusId")]
+    public IStatus? CurrentStatus { get; set; }
+    [ForeignKey("CurrentCommStatusId")]
+    public ICommStatus? CurrentCommStatus { get; set; }
+    [ForeignKey("ApprovedByEmployeeId")]
+    public IEmployee? ApprovedByEmployee { get; set; }
+    [ForeignKey("ApprovedByEmployerId")]
+    public IEmployer? ApprovedByEmployer { get; set; }
+    [ForeignKey("CreatedByEmployeeId")]
+    public IEmployee? CreatedByEmployee { get; set; }
+    [ForeignKey("CreatedByEmployerId")]
+    public IEmployer? CreatedByEmployer { get; set; }
+    [ForeignKey("ModifiedByEmployeeId")]
+    public IEmployee? ModifiedByEmployee { get; set; }
+    [ForeignKey("ModifiedByEmployerId")]
+    public IEmployer? ModifiedByEmployer { get; set; }
+}
+
+/// <summary>
+/// Transfer shape; the parent is given as its short DTO, which adds no navigations, so nesting
+/// stops after one level.
+/// </summary>
+public class FutureBuilderCommonDto : FutureBuilderCommonBase
+{
+    public new SubCategoryCommonShortDto? SubcategoryType { get; set; }
+    public new SubCategoryCommonShortDto? SubCategory { get; set; }
+    public FutureBuilderCommonShortDto? ParentFutureBuilder { get; set; }
+    public EventCommonShortDto? ParentEvent { get; set; }
+    public StateCommonShortDto? State { get; set; }
+    public LinkingKeyCommonShortDto? LinkIn { get; set; }
+    public LinkingKeyCommonShortDto? LinkOut { get; set; }
+    public PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+    public ConsentCommonShortDto? ProposerConsent { get; set; }
+    public ConsentCommonShortDto? TransactionConsent { get; set; }
+    public ConsentCommonShortDto? ObjectConsent { get; set; }
+    public ActionCommonShortDto? Action { get; set; }
+    public EventCommonShortDto? Event { get; set; }
+    public ActivityCommonShortDto? Activity { get; set; }
+    public ContractCommonShortDto? Contract { get; set; }
+    public StatusCommonShortDto? CurrentStatus { get; set; }
+    public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+    public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+    public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+    public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+    public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+    public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+    public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+}
+
+/// <summary>
+/// Declares no navigations, so it serializes only the shared scalar columns.
+/// </summary>
+public class FutureBuilderCommonShortDto : FutureBuilderCommonBase
+{
+}
+
+/// <summary>
+/// Adds nothing to the base; kept as a separate type for model-level code.
+/// </summary>
+public class FutureBuilderCommonModel : FutureBuilderCommonBase
+{
+}

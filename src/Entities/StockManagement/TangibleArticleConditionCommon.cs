@@ -1,0 +1,310 @@
+namespace Zennovik.Core.Domain.Entities.StockManagement;
+
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using Zennovik.Core.Domain.Entities.SuppliersManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+using Zennovik.Core.Domain.Contracts;
+using Zennovik.Core.Models;
+using Zennovik.Core.Common;
+using Zennovik.Core.Common.Models;
+using Zennovik.Core.Domain.Enums;
+using Zennovik.Core.Common.Attributes;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+
+/// <summary>
+/// Abstract base for a tangible article's condition. It carries only scalar keys and flags;
+/// navigation objects live in the entity subclass and the DTO, so that both share one set of
+/// columns.
+/// </summary>
+public abstract class TangibleArticleConditionCommonBase
+    :
+    MainSubCategoryBaseEntity,
+    IMainSubCategoryBaseEntityBase,
+    IMainBaseEntity,
+    IBaseEntity,
+    IKey,
+    ITangibleArticleCondition,
+    Zennovik.Core.Domain.Interfaces.INavigationAccessPath,
+    Zennovik.Core.Domain.Interfaces.IObjectConsentPath,
+    Zennovik.Core.Domain.Interfaces.ITransactionConsentPath,
+    Zennovik.Core.Domain.Contracts.IProposerConsentPath,
+    IFlexDataRoute,
+    ITransitRoute,
+    Zennovik.Core.Domain.Interfaces.ICorrelation,
+    Zennovik.Core.Domain.Interfaces.ITrack,
+    IMassTransitRoute,
+    Zennovik.Core.Domain.Models.ITransactionStatus,
+    Zennovik.Core.Domain.Interfaces.IStateFul,
+    IApprobationBase,
+    IDataSynchronization,
+    Zennovik.Core.Domain.Interfaces.IVersion,
+    IEmployeeBase
+{
+    /// <summary>
+    /// The consent key is fixed at 20804 for every condition. The setter discards assigned values,
+    /// so writes from mapping or deserialisation leave it unchanged.
+    /// </summary>
+    public override int ConsentKey { get => 20804; set { } }
+
+    /// <summary>
+    /// Foreign key behind SubcategoryType in the entity subclass. It is kept separate from
+    /// SubCategoryId even though both point at a subcategory.
+    /// </summary>
+    public Guid? SubcategoryTypeId { get; set; }
+
+    public string? ImagePath { get; set; }
+
+    public string? Icon { get; set; }
+
+    public InfographicType Infographic { get; set; }
+
+    public Guid? PrivacyPolicyId { get; set; }
+
+    public Guid? ProposerConsentId { get; set; }
+
+    public Guid? ProposerId { get; set; }
+
+    public Guid? TransactionConsentId { get; set; }
+
+    public Guid? TransactionId { get; set; }
+
+    public Guid? ObjectConsentId { get; set; }
+
+    public Guid? ObjectId { get; set; }
+
+    /// <summary>
+    /// Stored as a Postgres jsonb column through Npgsql. Any non-null value must therefore be valid
+    /// JSON, or the insert or update fails at the database.
+    /// </summary>
+    [Column(TypeName = "jsonb")]
+    public string? ExtendedData { get; set; }
+
+    /// <summary>
+    /// Exchange, routing key, headers, type, priority, reply queue and expiry describe how the
+    /// record is sent as a message. Null values leave routing to whatever code reads them.
+    /// </summary>
+    public string? ExchangeName { get; set; }
+
+    public string? RoutingKey { get; set; }
+
+    public string? Headers { get; set; }
+
+    public string? MessageType { get; set; }
+
+    public int? Priority { get; set; }
+
+    public string? ReplyToQueue { get; set; }
+
+    public bool? IsPersisted { get; set; }
+
+    /// <summary>
+    /// The timestamptz type implies UTC handling under Npgsql. For timestamptz, Npgsql expects
+    /// DateTime values of kind Utc.
+    /// </summary>
+    [DataType("timestamptz")]
+    public DateTime? ExpirationTime { get; set; }
+
+    public int? AccountingKey { get; set; }
+
+    public Guid? ParentCorrelationId { get; set; }
+
+    public Guid? CorrelationId { get; set; }
+
+    public Guid? TrackingNumber { get; set; }
+
+    public Guid? ActionId { get; set; }
+
+    public Guid? EventId { get; set; }
+
+    public Guid? ActivityId { get; set; }
+
+    public Guid? ContractId { get; set; }
+
+    /// <summary>
+    /// This is a plain int, unlike the nullable Guid keys around it, so a new record starts at
+    /// state 0.
+    /// </summary>
+    public int CurrentState { get; set; }
+
+    public Guid? CurrentStatusId { get; set; }
+
+    public Guid? CurrentCommStatusId { get; set; }
+
+    public Zennovik.Core.Domain.Enums.Certification Certification { get; set; }
+
+    public bool? IsRequisite { get; set; }
+
+    public bool? IsApproved { get; set; }
+
+    [DataType("timestamptz")]
+    public DateTime? ApprovedOn { get; set; }
+
+    public Guid? ApprovedByEmployeeId { get; set; }
+
+    public Guid? ApprovedByEmployerId { get; set; }
+
+    /// <summary>
+    /// Generated by the database on insert; values set in code are not used as the initial value.
+    /// </summary>
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int Version { get; set; }
+
+    /// <summary>
+    /// Database-generated identity, the same as Version.
+    /// </summary>
+    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    public int SyncId { get; set; }
+
+    public bool IsBroadcast { get; set; }
+
+    /// <summary>
+    /// Not marked as timestamptz, unlike the other dates in this class.
+    /// </summary>
+    public DateTime Timestamp { get; set; }
+
+    public bool IsDownload { get; set; }
+
+    public bool IsDeltaServe { get; set; }
+
+    public Guid? CreatedByEmployeeId { get; set; }
+
+    public Guid? CreatedByEmployerId { get; set; }
+
+    public Guid? ModifiedByEmployeeId { get; set; }
+
+    public Guid? ModifiedByEmployerId { get; set; }
+}
+
+/// <summary>
+/// EF Core entity for the condition. Each navigation is tied by [ForeignKey] to a key on the base
+/// class, and renaming a key must update the nameof to match. It has no CreatedByUser or
+/// ModifiedByUser, because the base class has no user keys.
+/// </summary>
+public class TangibleArticleConditionCommon
+    :
+    TangibleArticleConditionCommonBase,
+    IMainSubCategoryBaseEntity,
+    IMainSubCategoryBaseEntityBase,
+    IMainBaseEntity,
+    IBaseEntity,
+    IKey
+{
+    /// <summary>
+    /// SubcategoryType and SubCategory both reference ISubCategory through different keys. Each
+    /// needs its own [ForeignKey] so that EF Core keeps them apart.
+    /// </summary>
+    [ForeignKey(nameof(SubcategoryTypeId))]
+    public ISubCategory? SubcategoryType { get; set; }
+
+    [ForeignKey(nameof(SubCategoryId))]
+    public ISubCategory? SubCategory { get; set; }
+
+    [ForeignKey(nameof(PrivacyPolicyId))]
+    public IPrivacyPolicy? PrivacyPolicy { get; set; }
+
+    [ForeignKey(nameof(ProposerConsentId))]
+    public IConsent? ProposerConsent { get; set; }
+
+    [ForeignKey(nameof(TransactionConsentId))]
+    public IConsent? TransactionConsent { get; set; }
+
+    [ForeignKey(nameof(ObjectConsentId))]
+    public IConsent? ObjectConsent { get; set; }
+
+    [ForeignKey(nameof(ActionId))]
+    public IAction? Action { get; set; }
+
+    [ForeignKey(nameof(EventId))]
+    public IEvent? Event { get; set; }
+
+    [ForeignKey(nameof(ActivityId))]
+    public IActivity? Activity { get; set; }
+
+    [ForeignKey(nameof(ContractId))]
+    public IContract? Contract { get; set; }
+
+    [ForeignKey(nameof(CurrentStatusId))]
+    public IStatus? CurrentStatus { get; set; }
+
+    [ForeignKey(nameof(CurrentCommStatusId))]
+    public ICommStatus? CurrentCommStatus { get; set; }
+
+    [ForeignKey(nameof(ApprovedByEmployeeId))]
+    public IEmployee? ApprovedByEmployee { get; set; }
+
+    [ForeignKey(nameof(ApprovedByEmployerId))]
+    public IEmployer? ApprovedByEmployer { get; set; }
+
+    [ForeignKey(nameof(CreatedByEmployeeId))]
+    public IEmployee? CreatedByEmployee { get; set; }
+
+    [ForeignKey(nameof(CreatedByEmployerId))]
+    public IEmployer? CreatedByEmployer { get; set; }
+
+    [ForeignKey(nameof(ModifiedByEmployeeId))]
+    public IEmployee? ModifiedByEmployee { get; set; }
+
+    [ForeignKey(nameof(ModifiedByEmployerId))]
+    public IEmployer? ModifiedByEmployer { get; set; }
+}
+
+/// <summary>
+/// The transfer shape repeats the entity's navigations as short DTOs, so any relation added to the
+/// entity must also be added here by hand.
+/// </summary>
+public class TangibleArticleConditionCommonDto : TangibleArticleConditionCommonBase
+{
+    public SubCategoryCommonShortDto? SubcategoryType { get; set; }
+
+    public SubCategoryCommonShortDto? SubCategory { get; set; }
+
+    public PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
+
+    public ConsentCommonShortDto? ProposerConsent { get; set; }
+
+    public ConsentCommonShortDto? TransactionConsent { get; set; }
+
+    public ConsentCommonShortDto? ObjectConsent { get; set; }
+
+    public ActionCommonShortDto? Action { get; set; }
+
+    public EventCommonShortDto? Event { get; set; }
+
+    public ActivityCommonShortDto? Activity { get; set; }
+
+    public ContractCommonShortDto? Contract { get; set; }
+
+    public StatusCommonShortDto? CurrentStatus { get; set; }
+
+    public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+
+    public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+
+    public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+
+    public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+
+    public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+
+    public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+
+    public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+}
+
+/// <summary>
+/// Adds nothing to the base class and carries only scalar fields, with no nested relations.
+/// </summary>
+public class TangibleArticleConditionCommonShortDto : TangibleArticleConditionCommonBase
+{
+}
+
+public class TangibleArticleConditionCommonModel : TangibleArticleConditionCommonBase
+{
+}

@@ -1,0 +1,7 @@
+namespace Zennovik.Core.Domain.Entities.TransportManagement
+{
+  /// <summary>
+  /// Scalar columns only, with no related records.
+  /// </summary>
+  public class TransportCommonShortDto : TransportCommonBase{}
+}

@@ -1,0 +1,99 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+
+namespace Zennovik.Core.Domain.Entities.TravelManagement
+{
+    /// <summary>
+    /// Persisted entity that adds navigation properties over the base columns; each [ForeignKey]
+    /// names the base property holding the key.
+    /// </summary>
+    public class BookedLuggageCommon : BookedLuggageCommonBase, IMainSubCategoryBaseEntity
+    {
+        [ForeignKey("SubcategoryTypeId")]
+        public virtual ISubCategory? SubcategoryType { get; set; }
+
+        /// <summary>
+        /// SubCategoryId is not declared in this file, so it must come from
+        /// MainSubCategoryBaseEntity for this mapping to resolve.
+        /// </summary>
+        [ForeignKey("SubCategoryId")]
+        public virtual ISubCategory? SubCategory { get; set; }
+
+        /// <summary>
+        /// Declared non-nullable with default! because VolumeUoMId is a required Guid; it is only
+        /// filled once loaded or included.
+        /// </summary>
+        [ForeignKey("VolumeUoMId")]
+        public virtual IUnitOfMeasurement VolumeUoM { get; set; } = default!;
+
+        [ForeignKey("WeightUoMId")]
+        public virtual IUnitOfMeasurement WeightUoM { get; set; } = default!;
+
+        /// <summary>
+        /// Declared non-nullable although TravelPlanConsentId is nullable, so it can be null when
+        /// no consent is linked.
+        /// </summary>
+        [ForeignKey("TravelPlanConsentId")]
+        public virtual IConsent TravelPlanConsent { get; set; } = default!;
+
+        [ForeignKey("PrivacyPolicyId")]
+        public virtual IPrivacyPolicy? PrivacyPolicy { get; set; }
+
+        [ForeignKey("ProposerConsentId")]
+        public virtual IConsent? ProposerConsent { get; set; }
+
+        [ForeignKey("TransactionConsentId")]
+        public virtual IConsent? TransactionConsent { get; set; }
+
+        [ForeignKey("ObjectConsentId")]
+        public virtual IConsent? ObjectConsent { get; set; }
+
+        [ForeignKey("ActionId")]
+        public virtual IAction? Action { get; set; }
+
+        [ForeignKey("EventId")]
+        public virtual IEvent? Event { get; set; }
+
+        [ForeignKey("ActivityId")]
+        public virtual IActivity? Activity { get; set; }
+
+        [ForeignKey("ContractId")]
+        public virtual IContract? Contract { get; set; }
+
+        [ForeignKey("CurrentStatusId")]
+        public virtual IStatus? CurrentStatus { get; set; }
+
+        [ForeignKey("CurrentCommStatusId")]
+        public virtual ICommStatus? CurrentCommStatus { get; set; }
+
+        [ForeignKey("ApprovedByEmployeeId")]
+        public virtual IEmployee? ApprovedByEmployee { get; set; }
+
+        [ForeignKey("ApprovedByEmployerId")]
+        public virtual IEmployer? ApprovedByEmployer { get; set; }
+
+        #region user and employee association
+        /// <summary>
+        /// Nullable yet initialised with default!, which has no effect; these audit links may be
+        /// null.
+        /// </summary>
+        [ForeignKey("CreatedByUserId")]
+        public virtual IUser? CreatedByUser { get; set; } = default!;
+
+        [ForeignKey("ModifiedByUserId")]
+        public virtual IUser? ModifiedByUser { get; set; } = default!;
+
+        [ForeignKey("CreatedByEmployeeId")]
+        public virtual IEmployee? CreatedByEmployee { get; set; } = default!;
+
+        [ForeignKey("CreatedByEmployerId")]
+        public virtual IEmployer? CreatedByEmployer { get; set; } = default!;
+
+        [ForeignKey("ModifiedByEmployeeId")]
+        public virtual IEmployee? ModifiedByEmployee { get; set; } = default!;
+
+        [ForeignKey("ModifiedByEmployerId")]
+        public virtual IEmployer? ModifiedByEmployer { get; set; } = default!;
+        #endregion user and employee association
+    }
+}

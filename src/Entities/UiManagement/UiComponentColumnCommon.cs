@@ -1,0 +1,369 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+
+
+namespace Zennovik.Core.Domain.Entities.UiManagement
+{
+    /// <summary>
+    /// Scalar columns shared by the entity and its transfer variants, including message routing
+    /// fields. Navigation links are declared only in subclasses.
+    /// </summary>
+    public abstract class UiComponentColumnCommonBase : MainSubCategoryBaseEntity, IUiComponentColumn
+    {
+
+        /// <summary>
+        /// Fixed for this type. The getter always returns 20504 and the setter discards any value,
+        /// so mapping or deserializing cannot change it.
+        /// </summary>
+        public override int ConsentKey { get => 20504; set { } }
+
+        public Guid? SubcategoryTypeId { get; set; }
+
+
+
+        /// <summary>
+        /// On the entity only ModelId has a navigation. UiComponentId is linked only in the DTO
+        /// form.
+        /// </summary>
+        public Guid? ModelId { get; set; }
+
+
+        public Guid? UiComponentId { get; set; }
+
+
+        public string? DataType { get; set; }
+
+        public string? EntityFieldName { get; set; }
+
+        public string? ImagePath { get; set; }
+
+        public string? Icon { get; set; }
+
+        public InfographicType Infographic { get; set; }
+
+        /// <summary>
+        /// Stored as PostgreSQL jsonb, so a non-null value must be valid JSON or the write fails.
+        /// The string read back may differ in whitespace and key order.
+        /// </summary>
+        [Column(TypeName = "jsonb")]
+        public string? UiComponentColumnUi { get; set; }
+
+        /// <summary>
+        /// New instances start as MergeComponent whatever the enum's default member is. Rows loaded
+        /// from the database take the stored value instead.
+        /// </summary>
+        public UiComponent UiComponent { get; set; } = UiComponent.MergeComponent;
+
+        /// <summary>
+        /// New instances start as MultiView. Loaded rows take the stored value.
+        /// </summary>
+        public DataDisplay DataDisplay { get; set; } = DataDisplay.MultiView;
+
+
+
+
+        public Guid? ProposerConsentId { get; set; }
+
+
+        /// <summary>
+        /// Only the consent id of each pair has a navigation. ProposerId, TransactionId and
+        /// ObjectId are plain values with no foreign key on the entity.
+        /// </summary>
+        public Guid? ProposerId { get; set; }
+
+
+
+        public Guid? TransactionConsentId { get; set; }
+
+
+        public Guid? TransactionId { get; set; }
+
+
+
+        public Guid? ObjectConsentId { get; set; }
+
+
+        public Guid? ObjectId { get; set; }
+
+
+        /// <summary>
+        /// Also jsonb, so the same valid JSON rule applies.
+        /// </summary>
+        [Column(TypeName = "jsonb")]
+        public string? ExtendedData { get; set; }
+
+
+
+        public string? ExchangeName { get; set; }
+
+        public string? RoutingKey { get; set; }
+
+        /// <summary>
+        /// Headers is held as one string, so any structure inside it is up to the code that writes
+        /// and reads it.
+        /// </summary>
+        public string? Headers { get; set; }
+
+        public string? MessageType { get; set; }
+
+        /// <summary>
+        /// Priority, IsPersisted and ExpirationTime are nullable, so null stays distinct from 0,
+        /// false or a set time.
+        /// </summary>
+        public int? Priority { get; set; }
+
+        public string? ReplyToQueue { get; set; }
+
+        public bool? IsPersisted { get; set; }
+
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
+
+        public int? AccountingKey { get; set; }
+
+        public Guid? ParentCorrelationId { get; set; }
+
+        public Guid? CorrelationId { get; set; }
+
+        public Guid? TrackingNumber { get; set; }
+
+
+        public Guid? ActionId { get; set; }
+
+
+        public Guid? EventId { get; set; }
+
+
+        public Guid? ActivityId { get; set; }
+
+
+        public Guid? ContractId { get; set; }
+
+
+        public int CurrentState { get; set; }
+
+        public Guid? CurrentStatusId { get; set; }
+
+        public Guid? CurrentCommStatusId { get; set; }
+
+        public Certification Certification { get; set; }
+
+
+        /// <summary>
+        /// Nullable so that an unset value stays distinct from false.
+        /// </summary>
+        public bool? IsRequisite { get; set; }
+
+        public bool? IsApproved { get; set; }
+
+
+
+        [DataType("timestamptz")]
+        public DateTime? ApprovedOn { get; set; }
+
+
+
+
+
+
+        public Guid? ApprovedByEmployeeId { get; set; }
+
+
+        public Guid? ApprovedByEmployerId { get; set; }
+
+        /// <summary>
+        /// Generated by the store on insert. EF Core leaves a default 0 for the database to fill
+        /// and reads the result back. The value does not change on update through this attribute.
+        /// </summary>
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int Version { get; set; }
+
+        /// <summary>
+        /// Generated on insert in the same way as Version.
+        /// </summary>
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int SyncId { get; set; }
+
+        public bool IsBroadcast { get; set; } = false;
+
+        public DateTime Timestamp { get; set; }
+
+        public bool IsDownload { get; set; } = false;
+
+        public bool IsDeltaServe { get; set; }
+
+
+
+        /// <summary>
+        /// Audit on this type is by employee and employer only. No user ids are kept.
+        /// </summary>
+        public Guid? CreatedByEmployeeId { get; set; }
+        public Guid? CreatedByEmployerId { get; set; }
+        public Guid? ModifiedByEmployeeId { get; set; }
+        public Guid? ModifiedByEmployerId { get; set; }
+    }
+
+    /// <summary>
+    /// Entity with navigation links. Each link is bound to its id column by name through
+    /// ForeignKey, so renaming an id property means updating the attribute string too.
+    /// </summary>
+    public class UiComponentColumnCommon : UiComponentColumnCommonBase, IMainSubCategoryBaseEntity
+    {
+
+        /* -------------------------------------------------------------------- *
+         * Zennovik.Core.Domain.Entities.CategoryManagement                      *
+         * -------------------------------------------------------------------- */
+        [ForeignKey("SubcategoryTypeId")]
+        public ISubCategory? SubcategoryType { get; set; }
+
+
+        /// <summary>
+        /// This is a second link to the same subcategory type. Separate key names keep the two
+        /// relationships apart.
+        /// </summary>
+        [ForeignKey("SubCategoryId")]
+        public ISubCategory? SubCategory { get; set; }
+
+
+
+
+        [ForeignKey("ModelId")]
+        public IModel? Model { get; set; }
+
+
+
+        /// <summary>
+        /// Three links point at the consent type, each through its own id, so they stay separate
+        /// relationships.
+        /// </summary>
+        [ForeignKey("ProposerConsentId")]
+        public IConsent? ProposerConsent { get; set; }
+
+
+
+        [ForeignKey("TransactionConsentId")]
+        public IConsent? TransactionConsent { get; set; }
+
+
+
+        [ForeignKey("ObjectConsentId")]
+        public IConsent? ObjectConsent { get; set; }
+
+
+
+
+        /* -------------------------------------------------------------------- *
+         * Zennovik.Core.Domain.Entities.StateManagement                         *
+         * -------------------------------------------------------------------- */
+        [ForeignKey("ActionId")]
+        public IAction? Action { get; set; }
+
+
+        [ForeignKey("EventId")]
+        public IEvent? Event { get; set; }
+
+
+        [ForeignKey("ActivityId")]
+        public IActivity? Activity { get; set; }
+
+
+        [ForeignKey("ContractId")]
+        public IContract? Contract { get; set; }
+
+
+        [ForeignKey("CurrentStatusId")]
+        public IStatus? CurrentStatus { get; set; }
+
+
+        [ForeignKey("CurrentCommStatusId")]
+        public ICommStatus? CurrentCommStatus { get; set; }
+
+
+        /* -------------------------------------------------------------------- *
+         * Zennovik.Core.Domain.Entities.EmployeeManagement                      *
+         * -------------------------------------------------------------------- */
+        [ForeignKey("ApprovedByEmployeeId")]
+        public IEmployee? ApprovedByEmployee { get; set; }
+
+
+        /// <summary>
+        /// Approver, creator and modifier all point at the employee and employer types. Each uses
+        /// its own id, so EF Core maps them as separate relationships.
+        /// </summary>
+        [ForeignKey("ApprovedByEmployerId")]
+        public IEmployer? ApprovedByEmployer { get; set; }
+
+
+
+
+        [ForeignKey("CreatedByEmployeeId")]
+        public IEmployee? CreatedByEmployee { get; set; }
+
+
+        [ForeignKey("CreatedByEmployerId")]
+        public IEmployer? CreatedByEmployer { get; set; }
+
+
+        [ForeignKey("ModifiedByEmployeeId")]
+        public IEmployee? ModifiedByEmployee { get; set; }
+
+
+        [ForeignKey("ModifiedByEmployerId")]
+        public IEmployer? ModifiedByEmployer { get; set; }
+    }
+
+
+    /* ------------------------------------------------------------------------ *
+    * Data Transfer object with Backlink properties ignored, used for DTO's
+    * ------------------------------------------------------------------------ */
+    public class UiComponentColumnCommonDto : UiComponentColumnCommonBase
+    {
+        /// <summary>
+        /// Links are held as short DTO types instead of entities, which keeps the transfer graph
+        /// shallow.
+        /// </summary>
+        public SubCategoryCommonShortDto? SubcategoryType { get; set; }
+        public SubCategoryCommonShortDto? SubCategory { get; set; }
+
+        public ModelCommonShortDto? Model { get; set; }
+        /// <summary>
+        /// This hides the inherited UiComponent enum with a link of the same name. Code that holds
+        /// this object as the base type reads the enum instead.
+        /// </summary>
+        public UiComponentCommonShortDto? UiComponent { get; set; }
+        public ConsentCommonShortDto? ProposerConsent { get; set; }
+        public ConsentCommonShortDto? TransactionConsent { get; set; }
+        public ConsentCommonShortDto? ObjectConsent { get; set; }
+        public ActionCommonShortDto? Action { get; set; }
+        public EventCommonShortDto? Event { get; set; }
+        public ActivityCommonShortDto? Activity { get; set; }
+        public ContractCommonShortDto? Contract { get; set; }
+        public StatusCommonShortDto? CurrentStatus { get; set; }
+        public CommStatusCommonShortDto? CurrentCommStatus { get; set; }
+        public EmployeeCommonShortDto? ApprovedByEmployee { get; set; }
+        public EmployerCommonShortDto? ApprovedByEmployer { get; set; }
+        public EmployeeCommonShortDto? CreatedByEmployee { get; set; }
+        public EmployerCommonShortDto? CreatedByEmployer { get; set; }
+        public EmployeeCommonShortDto? ModifiedByEmployee { get; set; }
+        public EmployerCommonShortDto? ModifiedByEmployer { get; set; }
+    }
+
+    /* ------------------------------------------------------------------------- 
+     * Data Transfer object for Joins aand Summary used for DTO's
+     * ------------------------------------------------------------------------- */
+    public class UiComponentColumnCommonShortDto : UiComponentColumnCommonBase
+    {
+    }
+
+    /* -------------------------------------------------------------------------- 
+     * Data Transfer object for models attribute or return results
+     * -------------------------------------------------------------------------- */
+    public class UiComponentColumnCommonModel : UiComponentColumnCommonBase
+    {
+    }
+
+
+}

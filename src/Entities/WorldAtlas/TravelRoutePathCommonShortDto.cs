@@ -1,0 +1,11 @@
+using Zennovik.Core.Domain.Entities.BucketManager;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+
+namespace Zennovik.Core.Domain.Entities.WorldAtlas;
+
+/// <summary>
+/// Short transfer form: only the base fields, with no related summaries.
+/// </summary>
+public class TravelRoutePathCommonShortDto : TravelRoutePathCommonBase
+{
+}

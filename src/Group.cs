@@ -1,0 +1,16 @@
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Group record with a fixed consent key.
+/// </summary>
+public class Group : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Group;
+        }
+        set { }
+    }
+}

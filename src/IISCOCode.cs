@@ -1,0 +1,35 @@
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Contracts;
+using MassTransit;
+using NpgsqlTypes;
+
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Код ISCO.
+/// </summary>
+public interface IISCOCode : IMainSubCategoryBaseEntityBase, INavigationAccessPath, IObjectConsentPath, ITransactionConsentPath, IProposerConsentPath, ITransitRoute, ICorrelation, ITrack
+{
+    /// <summary>
+    /// Показывает или задает необходимость генерировать подкатегории на основе первичного идентификатора типа данных.
+    /// </summary>
+    /// <value>Необходимость генерировать подкатегории на основе первичного идентификатора типа данных.</value>
+    Guid? SubcategoryTypeId
+    {
+        // Nullable Guid; null means no subcategory type is set.
+        get; set;
+    }
+
+	#region Пользовательские поля
+
+	/// <summary>
+	/// Показывает или задает.
+	/// </summary>
+	Guid? PrivacyPolicyId
+	{
+		// The only custom member; null leaves the code without a privacy policy link.
+		get; set;
+	}
+
+	#endregion
+}

@@ -1,0 +1,26 @@
+using NetTopologySuite.Geometries;
+using Npgsql.PostgresTypes;
+using NpgsqlTypes;
+using System;
+using Zennovik.Core.Domain.Contracts;
+using Zennovik.Core.Domain.Interfaces;
+using Zennovik.Core.Domain.Models;
+
+namespace Zennovik.Core.Domain
+{
+    public partial interface IMeasurementContext : IMainSubCategoryBaseEntityBase, IFlexDataRoute, ITransitRoute, IUserBase
+    {
+        /// <summary>
+        /// Distinct from the inherited SubCategoryId.
+        /// </summary>
+        public Guid? SubcategoryTypeId { get; set; }
+        public string ImagePath { get; set; }
+        public string Icon { get; set; }
+        public InfographicType Infographic { get; set; }
+        /// <summary>
+        /// Free-form string with no structure enforced by the contract.
+        /// </summary>
+        public string AdministrativeData { get; set; }
+        public Guid? PrivacyPolicyId { get; set; }
+    }
+}

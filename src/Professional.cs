@@ -1,0 +1,17 @@
+namespace Zennovik.Core.Domain;
+
+public class Professional : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Professional;
+        }
+        set { }
+    }
+    /// <summary>
+    /// Zero means no code has been set.
+    /// </summary>
+    public int ISCO { get; set; } = 0;
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Zennovik.Core.Domain;
+/// <summary>
+/// Relationship record with a fixed consent key.
+/// </summary>
+public class Relationship : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Relationship;
+        }
+        set { }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Zennovik.Core.Domain;
+
+/// <summary>
+/// Role record with a fixed consent key.
+/// </summary>
+public class Role : MainSubcategoryBaseEntity
+{
+    public override int ConsentKey
+    {
+        get
+        {
+            return (int)ConsentList.Role;
+        }
+        set { }
+    }
+}

@@ -1,0 +1,16 @@
+using Zennovik.Core.Domain.Interfaces;
+
+namespace Zennovik.Core.Domain
+{
+    /// <summary>
+    /// Shared base for status DTOs that carry a communication-status code, with its own fixed
+    /// consent key.
+    /// </summary>
+    public class StatusCommonDto
+            : MainSubcategoryBaseEntity, ICommStatus
+    {
+        public override int ConsentKey { get => 29202; set { } }
+
+        public int CommStatusCode { get; set; }
+    }
+}
