@@ -11,6 +11,11 @@ namespace Zennovik.Core.Domain
         /// </summary>
         [MongoDB.Bson.Serialization.Attributes.BsonIgnore]
         public Guid Id { get; set; }
+
+        /// <summary>
+        /// Fixed consent key that each DTO overrides.
+        /// </summary>
+        public virtual int ConsentKey { get; set; }
     }
 
 }

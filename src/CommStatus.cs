@@ -1,13 +1,12 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.Interfaces;
 
 namespace Zennovik.Core.Domain;
 
 /// <summary>
 /// Communication status record. Its numeric code defaults to zero until set.
 /// </summary>
-public class CommStatus : MainSubcategoryBaseEntity, ICommStatus
+public class CommStatus : MainSubCategoryBaseEntity, ICommStatus
 {
     public override int ConsentKey
     {

@@ -1,13 +1,12 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.Interfaces;
 
 namespace Zennovik.Core.Domain;
 
 /// <summary>
 /// Builds on the entity base rather than a DTO base, so it carries the entity fields.
 /// </summary>
-public class CommStatusCommonDto : MainSubcategoryBaseEntity, ICommStatus
+public class CommStatusCommonDto : MainSubCategoryBaseEntity, ICommStatus
 {
     public override int ConsentKey
     {

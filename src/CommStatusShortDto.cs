@@ -8,7 +8,7 @@ namespace Zennovik.Core.Domain
     /// resolve to one consent.
     /// </summary>
     public class CommStatusShortDto
-         : MainSubcategoryBaseEntity, ICommStatus
+         : MainSubCategoryBaseEntity, ICommStatus
     {
         public override int ConsentKey { get => 29203; set { } }
 

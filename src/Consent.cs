@@ -3,7 +3,7 @@ using Zennovik.Core.Domain.Entities;
 
 namespace Zennovik.Core.Domain;
 
-public class Consent : MainSubcategoryBaseEntity
+public class Consent : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

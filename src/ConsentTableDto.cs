@@ -1,6 +1,6 @@
 namespace Zennovik.Core.Domain;
 
-public class ConsentTableDto : MainSubCategoryBaseDto
+public class ConsentTableDto : MainSubcategoryBaseDto
 {
     /// <summary>
     /// Fixed consent key, overridden from the base; it must stay equal to the short form's key.

@@ -1,6 +1,6 @@
 namespace Zennovik.Core.Domain;
 
-public class ConsentTableShortDto : MainSubCategoryBaseShortDto
+public class ConsentTableShortDto : MainSubcategoryBaseShortDto
 {
     /// <summary>
     /// Same fixed consent key as the full form, so both forms identify one consent table.

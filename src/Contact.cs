@@ -5,7 +5,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Contact record with a fixed consent key.
 /// </summary>
-public class Contact : MainSubcategoryBaseEntity
+public class Contact : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

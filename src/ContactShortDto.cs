@@ -6,7 +6,7 @@ public class ContactShortDto : MainSubcategoryBaseShortDto
     {
         get
         {
-            return (int)ConsentList.Contract;
+            return (int)ConsentList.Contact;
         }
         set { }
     }

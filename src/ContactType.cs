@@ -5,7 +5,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Contact type record with a fixed consent key.
 /// </summary>
-public class ContactType : MainSubcategoryBaseEntity
+public class ContactType : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -3,7 +3,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Courtesy title record with a fixed consent key.
 /// </summary>
-public class CourtesyTitle : MainSubcategoryBaseEntity
+public class CourtesyTitle : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Zennovik.Core.Domain;
 
-public class Department : MainSubcategoryBaseEntity
+public class Department : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

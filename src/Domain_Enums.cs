@@ -164,6 +164,30 @@ namespace Zennovik.Core.Domain
         IconOnLeft,
         IconOnRight,
         IconOnBottom,
+        Column,
+        Hexagon,
+        Info,
+        WithoutInfographic,
+        Relative,
+        Default,
+        Unknown,
+    }
+
+    /// <summary>
+    /// How a list of records is shown.
+    /// </summary>
+    public enum DataDisplay
+    {
+        MultiView
+    }
+
+    /// <summary>
+    /// Where a card places its image.
+    /// </summary>
+    public enum CardView
+    {
+        None,
+        ImageLeft
     }
 
     /// <summary>

@@ -1,12 +1,11 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Entities.Interfaces;
 
 namespace Zennovik.Core.Domain;
 
 /// <summary>
 /// Employee record, which is linked to at most one user through UserId.
 /// </summary>
-public class Employee : MainSubcategoryBaseEntity,  IEmployee
+public class Employee : MainSubCategoryBaseEntity,  IEmployee
 {
     public override int ConsentKey
     {

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Entities.Interfaces;
 
 namespace Zennovik.Core.Domain;
 

@@ -5,7 +5,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Employer record with a fixed consent key.
 /// </summary>
-public class Employer : MainSubcategoryBaseEntity
+public class Employer : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

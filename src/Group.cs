@@ -3,7 +3,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Group record with a fixed consent key.
 /// </summary>
-public class Group : MainSubcategoryBaseEntity
+public class Group : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -1,5 +1,4 @@
 using System;
-using Zennovik.Core.Domain.Core;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Core;
 using Zennovik.Core.Domain.Interfaces;
 
 

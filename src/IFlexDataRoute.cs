@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Core;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Zennovik.Core.Domain

@@ -1,5 +1,4 @@
 using System;
-using Zennovik.Core.Common.QuantityValue;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;

@@ -2,8 +2,6 @@ using NetTopologySuite.Geometries;
 using NpgsqlTypes;
 using System;
 using System.Net.Http.Headers;
-using Zennovik.Core.Common.DateTimeTimeEntity;
-using Zennovik.Core.Common.QuantityValue;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;

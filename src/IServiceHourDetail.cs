@@ -1,13 +1,10 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Common.Attributes;
 using Zennovik.Core.Domain.Attributes;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.Envelope.Interfaces;
-using Zennovik.Core.Common.Models;
 
 namespace Zennovik.Core.Domain
 {

@@ -10,7 +10,7 @@ namespace Zennovik.Core.Domain
     /// Navigable subcategory with search vectors, CRUD endpoint strings and UI hints.
     /// </summary>
     public interface ISubCategory : IMainSubCategoryBaseEntityBase
-        , IApprobationBase, IProprietorType
+        , IApprobationBase, IProprietorType, ISubcategory
     {
         Guid? SubcategoryTypeId { get; set; }
         Guid? ModelId { get; set; }
@@ -45,5 +45,12 @@ namespace Zennovik.Core.Domain
         string? GUI { get; set; }
         Guid? PrivacyPolicyId { get; set; }
         
+    }
+
+    /// <summary>
+    /// A subcategory as the records that sit under it refer to it.
+    /// </summary>
+    public interface ISubcategory : IMainBaseEntity
+    {
     }
 }

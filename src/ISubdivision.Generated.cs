@@ -1,9 +1,7 @@
-using Zennovik.Core.Common.Enums;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Vm;
 using System;
 using System.ComponentModel.DataAnnotations;
 

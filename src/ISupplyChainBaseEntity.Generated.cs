@@ -1,7 +1,5 @@
-using Zennovik.Core.Common.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Vm;
 using System.ComponentModel.DataAnnotations;
 
 namespace Zennovik.Core.Domain

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Common.Attributes;
 using Zennovik.Core.Domain.Attributes;
 
 namespace Zennovik.Core.Domain

@@ -3,7 +3,6 @@ using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Interfaces;
 using System.Linq.Expressions;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Common.Models;
 
 namespace Zennovik.Core.Domain
 {

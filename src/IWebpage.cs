@@ -4,7 +4,6 @@ using Zennovik.Core.Domain.Interfaces;
 using NpgsqlTypes;
 using System.Linq.Expressions;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Common.Models;
 
 namespace Zennovik.Core.Domain
 {

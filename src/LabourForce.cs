@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Zennovik.Core.Domain;
 
-public class LabourForce : MainSubcategoryBaseEntity
+public class LabourForce : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

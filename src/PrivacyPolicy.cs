@@ -4,7 +4,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Privacy policy record with a fixed consent key.
 /// </summary>
-public class PrivacyPolicy : MainSubcategoryBaseEntity
+public class PrivacyPolicy : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

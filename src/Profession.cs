@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Zennovik.Core.Domain;
 
-public class Profession : MainSubcategoryBaseEntity
+public class Profession : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -1,6 +1,6 @@
 namespace Zennovik.Core.Domain;
 
-public class Professional : MainSubcategoryBaseEntity
+public class Professional : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

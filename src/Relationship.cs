@@ -4,7 +4,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Relationship record with a fixed consent key.
 /// </summary>
-public class Relationship : MainSubcategoryBaseEntity
+public class Relationship : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -3,7 +3,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Role record with a fixed consent key.
 /// </summary>
-public class Role : MainSubcategoryBaseEntity
+public class Role : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

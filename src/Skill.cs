@@ -1,6 +1,6 @@
 namespace Zennovik.Core.Domain;
 
-public class Skill : MainSubcategoryBaseEntity
+public class Skill : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

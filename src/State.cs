@@ -1,10 +1,9 @@
 using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain.Entities.Interfaces;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain;
 
-public class State : MainSubcategoryBaseEntity, IState
+public class State : MainSubCategoryBaseEntity, IState
 {
     public override int ConsentKey
     {

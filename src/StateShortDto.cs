@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.Interfaces;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain;
@@ -8,7 +7,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Builds on the entity base, so it carries the full entity fields and not the short DTO fields.
 /// </summary>
-public class StateShortDto : MainSubcategoryBaseEntity, IState
+public class StateShortDto : MainSubCategoryBaseEntity, IState
 {
     public override int ConsentKey
     {

@@ -1,10 +1,9 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.Interfaces;
 
 namespace Zennovik.Core.Domain;
 
-public class Status : MainSubcategoryBaseEntity, IStatus
+public class Status : MainSubCategoryBaseEntity, IStatus
 {
     public override int ConsentKey
     {

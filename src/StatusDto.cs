@@ -13,7 +13,7 @@ namespace Zennovik.Core.Domain
     /// employees and users; it sets no consent key override here.
     /// </summary>
     public class StatusDto
-        : MainSubcategoryBaseEntity, IStatus
+        : MainSubCategoryBaseEntity, IStatus
     {
         public int StatusCode { get; set; }
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.Interfaces;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain;
@@ -8,7 +7,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Builds on the entity base and implements IStatus, and its status code defaults to zero.
 /// </summary>
-public class StatusShortDto : MainSubcategoryBaseEntity, IStatus
+public class StatusShortDto : MainSubCategoryBaseEntity, IStatus
 {
     public override int ConsentKey
     {

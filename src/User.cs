@@ -6,7 +6,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// User record. Employee links to it through UserId.
 /// </summary>
-public class User : MainSubcategoryBaseEntity
+public class User : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -4,7 +4,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// User expertise record with a fixed consent key.
 /// </summary>
-public class UserExpertise : MainSubcategoryBaseEntity
+public class UserExpertise : MainSubCategoryBaseEntity
 {
     public override int ConsentKey
     {

@@ -1,4 +1,3 @@
-using Zennovik.Core.Common.Services;
 using Zennovik.Core.Domain.Models.Core;
 using System.Net.WebSockets;
 

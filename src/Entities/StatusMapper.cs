@@ -13,7 +13,7 @@ namespace Zennovik.Core.Domain.Entities
     /// status, plus completion, approval, sync, audit and in and out link keys.
     /// </summary>
     public abstract class StatusMapperBase
-        : MainSubcategoryBaseEntity,
+        : MainSubCategoryBaseEntity,
           ITransactionStatus,
           IProposerConsentPath,
           IObjectConsentPath

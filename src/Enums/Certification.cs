@@ -67,6 +67,22 @@ namespace Zennovik.Core.Domain.Enums
         /// <summary>
         /// Achievement type "PhD".
         /// </summary>
-        PhD
+        PhD,
+
+        /// <summary>
+        /// The states below follow PhD, so adding them left every earlier number as it was.
+        /// </summary>
+        NotCertified,
+        PLACE,
+        Owned,
+        SelfService,
+        Raw,
+        NotSet,
+        NotDefine,
+        Pending,
+        NotVerified,
+        CertificationPoint0,
+        Bad,
+        Unknown
     }
 }

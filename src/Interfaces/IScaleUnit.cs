@@ -1,5 +1,3 @@
-using Zennovik.Core.Domain.BaseEntities;
-using Zennovik.Core.Domain.Entities.CorePlaceholder;
 
 namespace Zennovik.Core.Domain.Interfaces
 {

@@ -1,6 +1,5 @@
 using System;
 using MassTransit;
-using Zennovik.Core.Domain.Entities.CorePlaceholder;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Models

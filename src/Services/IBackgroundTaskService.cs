@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using static Zennovik.Core.Domain.Services.BackgroundTaskStatus;
 
 namespace Zennovik.Core.Domain.Services
 {

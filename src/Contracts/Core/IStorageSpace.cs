@@ -1,5 +1,3 @@
-using Zennovik.Core.Domain.BaseEntities;
-using Zennovik.Core.Domain.Entities.CorePlaceholder;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Contracts.Core

@@ -1,6 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.BaseEntities;
-using Zennovik.Core.Domain.Entities.CorePlaceholder;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Contracts.Core

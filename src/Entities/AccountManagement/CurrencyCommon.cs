@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using Zennovik.Core.Domain.Abstractions;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
@@ -10,8 +9,6 @@ using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Requests.AccountManagement;
-using Zennovik.Core.Domain.Responses;
 
 namespace Zennovik.Core.Domain.Entities.AccountManagement
 {

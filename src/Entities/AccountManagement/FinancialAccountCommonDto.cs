@@ -1,8 +1,6 @@
 using System;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Entities.ObjectManagement;
-using Zennovik.Core.Domain.Entities.GeoManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 
 using Zennovik.Core.Domain.Entities.EmployeeManagement;

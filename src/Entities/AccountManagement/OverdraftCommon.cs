@@ -6,7 +6,6 @@ using IStatus = Zennovik.Core.Domain.Entities.StateManagement.IStatus;
 using ICommStatus = Zennovik.Core.Domain.Entities.StateManagement.ICommStatus;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using IConsent = Zennovik.Core.Domain.Entities.CategoryManagement.IConsent;
-using Zennovik.Core.Domain.ModelBinders;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using IEmployee = Zennovik.Core.Domain.Entities.EmployeeManagement.IEmployee;
 using IEmployer = Zennovik.Core.Domain.Entities.EmployeeManagement.IEmployer;

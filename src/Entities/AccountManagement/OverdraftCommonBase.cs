@@ -3,7 +3,6 @@ using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.RelationshipManagement;
 using Zennovik.Core.Common;
 using Zennovik.Core.Domain.Entities.UserManagement;
 

@@ -13,7 +13,6 @@ using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Resource.Lingo;
 
 
 namespace Zennovik.Core.Domain.Entities.ApparatusManagement;

@@ -5,9 +5,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.BucketManagement;
-using Zennovik.Core.Domain.Entities.ChatMessageService;
-using Zennovik.Core.Domain.Entities.CustomerManagement;
-using Zennovik.Core.Domain.Entities.FileManagement;
 
 namespace Zennovik.Core.Domain.Entities.BucketManagement;
 

@@ -1,10 +1,8 @@
-using Zennovik.Core.Domain.Entities.CalendarManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Enums.Calendar;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Security.Policy;
 using Zennovik.Core.Domain.Entities.ApparatusManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Types;
 
 namespace Zennovik.Core.Domain.Entities.BucketManager
 {

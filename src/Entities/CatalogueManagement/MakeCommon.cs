@@ -3,13 +3,11 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using Zennovik.Core.Domain;
-using Zennovik.Core.Common.Nats;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.MajorAccountManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 
 namespace Zennovik.Core.Domain.Entities.CatalogueManagement

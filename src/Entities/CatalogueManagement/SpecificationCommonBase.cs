@@ -5,14 +5,9 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.DTO.CategoryManagement;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.DTO.EmployeeManagement;
-using Zennovik.Core.Domain.DTO.StateManagement;
-using Zennovik.Core.Domain.DTO.UserManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Validators.CategoryManagement;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

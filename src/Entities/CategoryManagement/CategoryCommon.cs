@@ -2,14 +2,12 @@ using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.StateManagement.Interface;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using System;
-using Zennovik.Core.Domain.Entities.ItemsManagement;
 using NpgsqlTypes;
 
 namespace Zennovik.Core.Domain.Entities.CategoryManagement

@@ -1,7 +1,5 @@
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
-using Zennovik.Core.Domain.Entities.StateManagement.Interface;
-using Zennovik.Core.Domain.Extensions;
 using MongoDB.Bson.Serialization.Attributes;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -9,7 +7,6 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using System;
-using Zennovik.Core.Domain.Entities.ItemsManagement;
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;

@@ -1,3 +1,7 @@
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
 namespace Zennovik.Core.Domain.Entities.CategoryManagement;
 
 /// <summary>

@@ -3,7 +3,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.ValueObjects;
 
 namespace Zennovik.Core.Domain.Entities.CategoryManagement;
 

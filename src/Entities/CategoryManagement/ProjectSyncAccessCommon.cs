@@ -1,8 +1,6 @@
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.ExtendedManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.ValueObjects;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 

@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.GeoManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Models;

@@ -4,7 +4,6 @@ using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.FactsManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;

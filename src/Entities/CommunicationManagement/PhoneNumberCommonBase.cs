@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Entities.SystemManagement;
 
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;

@@ -1,15 +1,9 @@
 using System;
-using Zennovik.Core.Common.Data;
-using Zennovik.Core.Domain.Entities.BaseEntity;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Infra;
-using Zennovik.Core.Domain.Infra.BaseEntity;
 using IServiceProvider = System.IServiceProvider;
 using System.Linq;
 using NpgsqlTypes;
 using System.Security.Principal;
-using Zennovik.Core.Domain.Model.Interfaces;
-using Zennovik.Core.Domain.Infra.SecurityInfra;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Zennovik.Core.Domain.Entities.DiaryManagement;

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Extensions;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 

@@ -1,10 +1,6 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Aspects;
-using Zennovik.Core.Domain.Entities.CarMaintenance;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.DocumentManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.Geography;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Models;

@@ -4,8 +4,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.WorldAtlas;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.DiaryManagement;
-using Zennovik.Core.Domain.Interfaces.UserManagement;
 using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations.Schema;
 

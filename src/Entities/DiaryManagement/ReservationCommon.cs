@@ -1,4 +1,3 @@
-using Zennovik.Core.Common.Routes;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.SaleManagement;
@@ -7,10 +6,6 @@ using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.WorldAtlas;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.DiaryManagement;
-using Zennovik.Core.Domain.Interfaces.SaleManagement;
-using Zennovik.Core.Domain.Interfaces.StateManagement;
-using Zennovik.Core.Domain.Interfaces.UserManagement;
 using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,13 +1,9 @@
-using Zennovik.Core.Common.Routes;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.DiaryManagement;
-using Zennovik.Core.Domain.Interfaces.StateManagement;
-using Zennovik.Core.Domain.Interfaces.UserManagement;
 using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

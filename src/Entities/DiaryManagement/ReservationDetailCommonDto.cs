@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;

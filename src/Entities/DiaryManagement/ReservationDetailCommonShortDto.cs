@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Interfaces;
 using NpgsqlTypes;
 

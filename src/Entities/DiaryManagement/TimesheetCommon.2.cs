@@ -1,14 +1,7 @@
-using Zennovik.Core.Domain.Entities.AccountingManagement;
-using Zennovik.Core.Domain.Entities.ActivityManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.EventManagement;
-using Zennovik.Core.Domain.Entities.HRM;
 using Zennovik.Core.Domain.Entities.JobManagement;
-using Zennovik.Core.Domain.Entities.LegalManagement;
-using Zennovik.Core.Domain.Entities.OrganizationManagement;
-using Zennovik.Core.Domain.Entities.PaymentManagement;
-using Zennovik.Core.Domain.Entities.ResourceManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.WorldAtlas;
@@ -16,8 +9,6 @@ using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Entities.ContractManagement;
-using Zennovik.Core.Domain.Entities.CorrespondenceManagement;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 

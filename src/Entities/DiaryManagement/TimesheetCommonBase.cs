@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Interfaces;
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Enums;

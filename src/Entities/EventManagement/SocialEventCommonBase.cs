@@ -1,15 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Entities.DocumentManagement;
-using Zennovik.Core.Domain.Entities.BillManagement;
-using Zennovik.Core.Domain.Entities.WorkManagement;
-using Zennovik.Core.Domain.Entities.ProductManagement;
 using Zennovik.Core.Domain.Entities.ServiceManagement;
-using Zennovik.Core.Domain.Entities.PaymentManagement;
-using Zennovik.Core.Domain.Entities.ApplicationUserManagement;
-using Zennovik.Core.Domain.Entities.AccountingManagement;
-using Zennovik.Core.Domain.Entities.ResultManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;

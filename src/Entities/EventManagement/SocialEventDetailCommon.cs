@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.ScheduleManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.SaleManagement;
@@ -13,7 +12,6 @@ using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.WizardManagement;
 using Zennovik.Core.Domain.Entities.DiaryManagement;
 using Zennovik.Core.Domain.Entities.AccountManagement;
-using Zennovik.Core.Domain.Entities.LocationManagement;
 
 namespace Zennovik.Core.Domain.Entities.EventManagement;
 

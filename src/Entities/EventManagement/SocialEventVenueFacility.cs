@@ -3,13 +3,9 @@ using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.CompanyManagement;
-using Zennovik.Core.Domain.Entities.DiscussionManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.ForumManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Interfaces.EventStateAssociation;
-using Zennovik.Core.Domain.Models.EventManagement;
 
 namespace Zennovik.Core.Domain.Entities.EventManagement
 {

@@ -4,7 +4,6 @@ using NetTopologySuite.Geometries;
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.FreightManagement;
-using Zennovik.Core.Domain.Entities.Protocols;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.DataHandlerModels;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;

@@ -1,13 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Entities.DocumentManagement;
-using Zennovik.Core.Domain.Entities.BillManagement;
-using Zennovik.Core.Domain.Entities.WorkManagement;
-using Zennovik.Core.Domain.Entities.ProductManagement;
 using Zennovik.Core.Domain.Entities.ServiceManagement;
-using Zennovik.Core.Domain.Entities.PaymentManagement;
-using Zennovik.Core.Domain.Entities.ApplicationUserManagement;
-using Zennovik.Core.Domain.Entities.AccountingManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.AddressManagement;

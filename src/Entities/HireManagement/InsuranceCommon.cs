@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.BaseEntity;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.PartyManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Text.Json.Serialization;
-using Zennovik.Core.Common.Dtos;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.ApparatusManagement;
 using Zennovik.Core.Domain.Entities.DiaryManagement;

@@ -1,5 +1,4 @@
 using System.Text.Json.Serialization;
-using Zennovik.Core.Common.Dtos;
 
 namespace Zennovik.Core.Domain.Entities.HireManagement;
 

@@ -1,4 +1,3 @@
-using Ate.Core.Common.Enums;
 
 namespace Zennovik.Core.Domain.Entities.JobManagement;
 

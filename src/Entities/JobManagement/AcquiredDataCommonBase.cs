@@ -1,4 +1,3 @@
-using Ate.Core.Common.Enums;
 using NetTopologySuite.Geometries;
 using Npgsql.NameTranslation;
 using NpgsqlTypes;

@@ -1,4 +1,3 @@
-using Ate.Core.Common.Enums;
 using NpgsqlTypes;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

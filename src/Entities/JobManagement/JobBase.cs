@@ -1,13 +1,10 @@
 using Zennovik.Core.Domain.Entities.StatusManager;
-using Zennovik.Core.Domain.Interfaces.Base;
 using System.ComponentModel.DataAnnotations.Schema;
 using System;
-using Zennovik.Core.Domain.Entities.ConfigurationManagement;
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Models;
 using Npgsql.TypeMapping;
 using NpgsqlTypes;
-using Zennovik.Core.Domain.Interfaces.JobManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Contracts;
 

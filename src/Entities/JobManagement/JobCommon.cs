@@ -9,10 +9,8 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Extensions;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Utilities;
 
 namespace Zennovik.Core.Domain.Entities.JobManagement;
 

@@ -1,7 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using TORVALIX.CommonService.Domain.Attributes;
-using TORVALIX.CommonService.Domain.EntityBases;
-using TORVALIX.CommonService.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;

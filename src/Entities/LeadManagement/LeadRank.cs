@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using TORVALIX.CommonService.Domain.Attributes;
-using TORVALIX.CommonService.Domain.EntityBases;
-using TORVALIX.CommonService.Domain.Interfaces;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;

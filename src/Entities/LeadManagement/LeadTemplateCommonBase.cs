@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using NpgsqlTypes;
-using TORVALIX.CommonService.Domain.Attributes;
-using TORVALIX.CommonService.Domain.EntityBases;
-using TORVALIX.CommonService.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.LeadManagement

@@ -2,13 +2,11 @@ using System;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Interfaces.Foods;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Interfaces.MedicationsManagement;
 using Zennovik.Core.Domain.Entities.MedicationManagement;
 
 namespace Zennovik.Core.Domain.Entities.MedicalTreatments

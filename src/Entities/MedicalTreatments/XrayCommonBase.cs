@@ -3,13 +3,10 @@ using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.Responses;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.FileManagement;
-using Zennovik.Core.Domain.Entities.HealthCommunication;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Zennovik.Core.Domain.Entities.MedicalTreatments

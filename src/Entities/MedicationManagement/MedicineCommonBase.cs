@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.Valuetion;
-using Zennovik.Core.Common.Enum;
 using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.MedicationManagement

@@ -4,9 +4,6 @@ using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.PaymentManagement;
-using Zennovik.Core.Domain.Entities.DeliveryManagement;
-using Zennovik.Core.Domain.Interfaces.MedicationsManagement; 
 using Zennovik.Core.Domain.Entities.ProductionManagement;
 
 namespace Zennovik.Core.Domain.Entities.MedicationManagement

@@ -1,27 +1,19 @@
 using System;
-using Zennovik.Core.Domain.Entities.PersonageManagement.Interface;
 
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Attributes;
-using Zennovik.Core.Domain.Entities.CategoryManagement.Interface;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.StateManagement.Interface;
 using Zennovik.Core.Domain.Entities.UserManagement.Interface;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.EmployeeManagement.Interface;
 using MessagePack;
 using Newtonsoft.Json;
-using Zennovik.Core.Domain.Abstracts;
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
-using Zennovik.Core.Domain.Entities.CatalogueManagement.Interface;
-using Zennovik.Core.Domain.Entities.CommunicationManagement.Interface;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.BucketManager;
-using Zennovik.Core.Domain.Entities.PersonalCommunicationManagement;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Microsoft.AspNetCore.Mvc;
 

@@ -14,18 +14,6 @@ using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.LifeHub;
-using Zennovik.Core.Domain.LifeHub.Catalogues;
-using Zennovik.Core.Domain.LifeHub.Categories;
-using Zennovik.Core.Domain.LifeHub.InformationSystem;
-using Zennovik.Core.Domain.LifeHub.MotionManagers;
-using Zennovik.Core.Domain.LifeHub.RevenueSharings;
-using Zennovik.Core.Domain.LifeHub.Roles;
-using Zennovik.Core.Domain.LifeHub.Securities;
-using Zennovik.Core.Domain.LifeHub.Sharings;
-using Zennovik.Core.Domain.LifeHub.StateManagers;
-using Zennovik.Core.Domain.LifeHub.Users;
-using Zennovik.Core.Domain.LifeHub.Webs;
 using Zennovik.Core.Common;
 namespace Zennovik.Core.Domain.Entities.PersonageManagement {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
-using Zennovik.Core.Common.ValueObjects;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Enums;
 

@@ -5,7 +5,6 @@ using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.PoolManagement;
 
 namespace Zennovik.Core.Domain.Entities.PoolManagement
 {

@@ -1,4 +1,3 @@
-using Across.Core.Domain;
 using NetTopologySuite.Geometries;
 using NpgsqlTypes;
 using System;
@@ -6,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.SocialManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Entities.WorldAtlas;

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Entities.CodingManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.CategoryManagement;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Common.Helpers;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
@@ -10,7 +9,6 @@ using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.ContractManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 
 namespace Zennovik.Core.Domain.Entities.PriceManagement

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 using NetTopologySuite.Geometries;
-using Zennovik.Core.Common.Helpers;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
@@ -11,7 +10,6 @@ using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.ContractManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 
 namespace Zennovik.Core.Domain.Entities.PriceManagement

@@ -2,16 +2,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.Models;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.EventManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Entities.Interface.EmployeeManagement;
 using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain.Entities.Interface.UserManagement;
-using Zennovik.Core.Domain.Entities.Interface.EventManagement;
 
 namespace Zennovik.Core.Domain.Entities.ProductionManagement;
 

@@ -11,7 +11,6 @@ using MongoDB.Bson.Serialization.Attributes;
 using Microsoft.EntityFrameworkCore;
 //  Linq Predicate Builder
 using System.Linq.Expressions;   
-using LinqKit;
 
 namespace Zennovik.Core.Domain.Entities.ProductionManagement
 {

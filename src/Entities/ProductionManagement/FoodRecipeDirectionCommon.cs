@@ -4,9 +4,7 @@ using MassTransit;
 using Microsoft.EntityFrameworkCore;
 //  Linq Predicate Builder
 using System.Linq.Expressions;   
-using LinqKit;
 //  Zennovik Core Model's Interfaces(Contracts)
-using Zennovik.Core.Domain.Entities.TransactionManagement;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 
 namespace Zennovik.Core.Domain.Entities.ProductionManagement

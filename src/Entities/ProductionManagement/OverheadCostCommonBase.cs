@@ -7,9 +7,6 @@ using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Models.UserManagement;
-using Zennovik.Core.Domain.Entities.MailManagement;
-using Zennovik.Core.Domain.Entities.SystemManagement;
 
 namespace Zennovik.Core.Domain.Entities.ProductionManagement
 {

@@ -5,7 +5,6 @@ using Zennovik.Core.Domain.Entities.AccreditationManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.OrgResourcManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.StockManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;

@@ -5,7 +5,6 @@ using Zennovik.Core.Domain.Entities.ProductionManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.LingoManagement;
-using Zennovik.Core.Domain.Entities.ResultManagement;
 using Zennovik.Core.Domain.Entities.WizardManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;

@@ -4,8 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.FlexDataBaseManagement;
-using Zennovik.Core.Domain.Entities.PolicyManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;

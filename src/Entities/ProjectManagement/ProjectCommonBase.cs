@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.ClientManagement;
 using Zennovik.Core.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.ProjectManagement;

@@ -1,3 +1,10 @@
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.ClientManagement;
+using Zennovik.Core.Domain.Entities.DiaryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
 namespace Zennovik.Core.Domain.Entities.ProjectManagement;
 
 /// <summary>

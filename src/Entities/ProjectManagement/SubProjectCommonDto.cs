@@ -1,3 +1,13 @@
+using Zennovik.Core.Domain.Entities.AccountManagement;
+using Zennovik.Core.Domain.Entities.CatalogueManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.DiaryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.SaleManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+using Zennovik.Core.Domain.Entities.WizardManagement;
+
 namespace Zennovik.Core.Domain.Entities.ProjectManagement;
 
 /// <summary>

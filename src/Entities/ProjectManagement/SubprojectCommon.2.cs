@@ -1,14 +1,8 @@
 using System;
-using Zennovik.Core.Common.Data;
-using Zennovik.Core.Domain.Entities.BaseEntity;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Infra;
-using Zennovik.Core.Domain.Infra.BaseEntity;
 using System.ComponentModel.DataAnnotations.Schema;
 using IServiceProvider = System.IServiceProvider;
 using System.Security.Principal;
-using Zennovik.Core.Domain.Model.Interfaces;
-using Zennovik.Core.Domain.Infra.SecurityInfra;
 using Zennovik.Core.Domain.Entities.WebManagement;
 using System.ComponentModel.DataAnnotations;
 using DateOnly = System.DateOnly;

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.OrganizationManagement;
 using Zennovik.Core.Domain.Entities.PropertyManagement;
-using Zennovik.Core.Domain.Entities.SiteManagement;
-using Zennovik.Core.Domain.Entities.StaffManagement;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.PropertyManagement

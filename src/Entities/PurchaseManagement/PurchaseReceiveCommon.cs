@@ -9,7 +9,6 @@ using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.StorageManagement;
 using Zennovik.Core.Domain.Entities.WorldAtlas;
 using Zennovik.Core.Domain.Entities.ClientManagement;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;

@@ -7,7 +7,6 @@ using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Attributes;
 using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.ClientManagement;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Common;
-using Zennovik.Core.Domain.Constants;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.UiManagement;

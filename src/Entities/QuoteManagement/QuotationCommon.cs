@@ -3,9 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities.QuoteManagement;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.OrganizationManagement;
-using Zennovik.Core.Domain.Entities.SiteManagement;
-using Zennovik.Core.Domain.Entities.StaffManagement;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.QuoteManagement

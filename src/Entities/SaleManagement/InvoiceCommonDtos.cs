@@ -1,19 +1,15 @@
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.StateManagement.Bases;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Extensions;
 using Zennovik.Core.Domain.Contracts;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
-using Zennovik.Core.Common.Types;
 using NetTopologySuite.Geometries;
 using NetTopologySuite;
-using Zennovik.Core.Domain.Attributes.DomainServices;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.SaleManagement

@@ -1,9 +1,5 @@
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.ClientManagement;
-using Zennovik.Core.Domain.Entities.LocationManagement;
-using Zennovik.Core.Domain.Entities.PaymentManagement;
-using Zennovik.Core.Domain.Entities.PosManagement;
-using Zennovik.Core.Domain.Entities.ScaleManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Interfaces;
 using System.ComponentModel.DataAnnotations;

@@ -1,5 +1,4 @@
 using System;
-using Zennovik.Core.Domain.CoreEntities;
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
@@ -11,7 +10,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Entities.FinanceManagement;
 
 /// <summary>
 /// Assembly       : Zennovik.Core.Domain

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.CoreEntities;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.IndustryManagement;
-using Zennovik.Core.Domain.Entities.InventoryManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.CoreEntities;
 using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
@@ -9,7 +8,6 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.ClientManagement;
-using Zennovik.Core.Domain.Entities.InventoryManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Enums;

@@ -5,15 +5,11 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Attributes;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Analytics;
-using Zennovik.Core.Domain.Common;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.EntitiesBase.SaleManagement;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Serve;
 
 namespace Zennovik.Core.Domain.Entities.SaleManagement
 {

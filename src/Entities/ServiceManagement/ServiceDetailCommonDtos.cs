@@ -3,17 +3,13 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
 
-using Zennovik.Core.Common.Types;
-using Zennovik.Core.Domain.Attributes.DomainServices;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.StateManagement.Bases;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Extensions;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.ServiceManagement

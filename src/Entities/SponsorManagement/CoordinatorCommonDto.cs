@@ -1,6 +1,3 @@
-using AutoMapper;
-using Zennovik.Core.Common.Mappings;
-using Zennovik.Core.Domain.Cqrs.Contracts;
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;

@@ -10,10 +10,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Entities.LeagueManagement;
-using Zennovik.Core.Domain.Entities.EventLeagueManagement;
 using Zennovik.Core.Domain.Entities.PoolManagement;
-using Zennovik.Core.Domain.Entities.LocalManagement;
 
 namespace Zennovik.Core.Domain.Entities.SportsManagement
 {

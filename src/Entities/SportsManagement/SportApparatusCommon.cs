@@ -10,13 +10,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Entities.FinanceManagement;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Entities.LocalManagement;
-using Zennovik.Core.Domain.Entities.PersonManagement;
-using Zennovik.Core.Domain.Entities.EventLeagueManagement;
 using Zennovik.Core.Domain.Entities.PoolManagement;
-using Zennovik.Core.Domain.Entities.LeagueManagement;
 
 namespace Zennovik.Core.Domain.Entities.SportsManagement
 {

@@ -10,11 +10,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Entities.LocalManagement;
-using Zennovik.Core.Domain.Entities.PersonManagement;
-using Zennovik.Core.Domain.Entities.EventLeagueManagement;
 using Zennovik.Core.Domain.Entities.PoolManagement;
-using Zennovik.Core.Domain.Entities.LeagueManagement;
 
 namespace Zennovik.Core.Domain.Entities.SportsManagement
 {

@@ -10,8 +10,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.SportsManagement;
-using Zennovik.Core.Domain.Entities.EventLeagueManagement;
-using Zennovik.Core.Domain.Entities.LocalManagement;
 
 namespace Zennovik.Core.Domain.Entities.SportsManagement
 {

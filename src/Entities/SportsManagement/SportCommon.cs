@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Entities.CardinalityManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.ClientManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;

@@ -5,13 +5,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.LocationManagement;
-using Zennovik.Core.Domain.Entities.LocationManagement.Interface;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.StateManagement.Interface;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Functions.Location;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.SportsManagement

@@ -6,7 +6,6 @@ using MongoDB.Bson.Serialization.Options;
 using NetTopologySuite.Geometries;
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Extensions;
 using Zennovik.Core.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.SportsManagement;

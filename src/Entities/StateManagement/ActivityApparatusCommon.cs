@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.BasicManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;

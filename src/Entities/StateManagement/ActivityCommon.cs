@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.BasicManagement;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;

@@ -5,10 +5,6 @@ using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Metadata;
-using Zennovik.Core.Domain.Aspects;
-using Zennovik.Core.Domain.Consts;
-using Zennovik.Core.Domain.Entities.ServerManagement.Interface;
 using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.StateManagement;

@@ -9,11 +9,6 @@ using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Metadata;
-using Zennovik.Core.Domain.Aspects;
-using Zennovik.Core.Domain.Consts;
-using Zennovik.Core.Domain.Entities.ServerManagement.Interface;
-using Zennovik.Core.Domain.Enums.ServerManagement;
 
 namespace Zennovik.Core.Domain.Entities.StateManagement;
 

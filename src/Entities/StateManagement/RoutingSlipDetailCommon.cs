@@ -1,10 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.CategoryManagement.Interface;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.EmployeeManagement.Interface;
-using Zennovik.Core.Domain.Entities.StateManagement.Interfaces;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.UserManagement.Interface;
 using Zennovik.Core.Domain.Enums;

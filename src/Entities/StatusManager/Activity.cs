@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Contracts;
 using System.Net.NetworkInformation;
 using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain.Entities.ProfileManager;
 using Zennovik.Core.Domain.Enums;
 using System.Collections.Generic;
 
@@ -259,9 +258,9 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
 
     /// <summary>
     /// Unlike the other bases, this one lists its interfaces one by one over
-    /// MainSubcategoryBaseEntity, and it is not abstract.
+    /// MainSubCategoryBaseEntity, and it is not abstract.
     /// </summary>
-    public class ActivityStatusBase : MainSubcategoryBaseEntity, IBaseEntity, IKey, IMainBaseEntity, IFlexDataRoute, IDataSynchronization, IEmployeeBase, ITransitRoute, IMassTransitRoute, IProposerConsentPath
+    public class ActivityStatusBase : MainSubCategoryBaseEntity, IBaseEntity, IKey, IMainBaseEntity, IFlexDataRoute, IDataSynchronization, IEmployeeBase, ITransitRoute, IMassTransitRoute, IProposerConsentPath
     {
         public Guid? ParentCorrelationId { get; set; }
 

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using MassTransit;
 using NetTopologySuite.Geometries;
 using NpgsqlTypes;
-using Zennovik.Core.Common.Utilities;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;

@@ -6,16 +6,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Entities.SuppliersManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Models;
 using Zennovik.Core.Common;
-using Zennovik.Core.Common.Models;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Common.Attributes;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 
 /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.OrganizationManagement;
-using Zennovik.Core.Domain.Entities.SiteManagement;
-using Zennovik.Core.Domain.Entities.StaffManagement;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.TableManagement

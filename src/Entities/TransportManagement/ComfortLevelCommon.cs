@@ -5,7 +5,6 @@ using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Entities.VenueManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Models;
 

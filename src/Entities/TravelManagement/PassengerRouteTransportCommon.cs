@@ -10,7 +10,6 @@ using Zennovik.Core.Domain.Entities.WorldAtlas;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.Identity;
 using NetTopologySuite.Geometries;
 using NpgsqlTypes;
 

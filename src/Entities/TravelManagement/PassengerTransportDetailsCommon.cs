@@ -1,5 +1,4 @@
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Entities.BookingManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;

@@ -16,7 +16,6 @@ using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.DataStructure;
 
 namespace Zennovik.Core.Domain.Entities.TravelManagement;
 

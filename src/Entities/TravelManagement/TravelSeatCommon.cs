@@ -5,7 +5,6 @@ using System.Text.Json.Serialization;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.GeoDistributionManagement;
 using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.TravelManagement;

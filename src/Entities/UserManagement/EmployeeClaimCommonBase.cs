@@ -2,25 +2,13 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Common;
-using Zennovik.Core.Domain.Entities.BucketManager.Aggregates;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Entities.CategoryManagement.Aggregates;
-using Zennovik.Core.Domain.Entities.EmailMarketing.Aggregates;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.EmployeeManagement.Aggregates;
-using Zennovik.Core.Domain.Entities.EventManagement.Aggregates;
-using Zennovik.Core.Domain.Entities.JobIntermediateManagement.Aggregates;
-using Zennovik.Core.Domain.Entities.LingoEntityManagement;
-using Zennovik.Core.Domain.Entities.OperationProcessor;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.Implementation;
-using Zennovik.Core.Domain.Entities.StateManagement.Aggregates;
-using Zennovik.Core.Domain.Interfaces.States.DomainStates;
-using Zennovik.Core.Domain.Interfaces.States.DomainStates.Implementation;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement
 {

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Context;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.TransactionManagement;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement;

@@ -6,7 +6,6 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Keys;
 using Zennovik.Core.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement

@@ -1,6 +1,4 @@
 using Microsoft.AspNetCore.Identity;
-using Zennovik.Core.Domain.BaseEntities;
-using Zennovik.Core.Domain.Entities.CorePlaceholder;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement
 {

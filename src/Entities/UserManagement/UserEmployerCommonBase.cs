@@ -2,15 +2,11 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
-using Zennovik.MassTransit.Domain.Models;
 
 using Zennovik.Core.Common;
-using Zennovik.Core.Domain.Entities.AttachmentManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.LogManagement;
-using Zennovik.Core.Domain.Entities.PrivacyManagement;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement
 {

@@ -6,11 +6,8 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.LogManagement;
-using Zennovik.Core.Domain.Entities.PrivacyManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.MassTransit.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement
 {

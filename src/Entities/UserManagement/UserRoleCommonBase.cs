@@ -7,14 +7,10 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Numerics;
 using System.Text.Json.Serialization;
 using Zennovik.Core.Common;
-using Zennovik.Core.Domain.Entities.AttachmentManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.LogManagement;
-using Zennovik.Core.Domain.Entities.PrivacyManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.MassTransit.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.UserManagement
 {

@@ -4,6 +4,11 @@ using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Action = Zennovik.Core.Domain.Entities.StateManagement.Action;
 using Certification = Zennovik.Core.Domain.Enums.Certification;
+using Zennovik.Core.Domain.Entities.CatalogueManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
 
 namespace Zennovik.Core.Domain.Entities.WebComponentManagement;
 

@@ -4,24 +4,16 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Common;
 using Zennovik.Core.Domain.Entities.BucketManager;
-using Zennovik.Core.Domain.Entities.BucketManager.Aggregates;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
-using Zennovik.Core.Domain.Entities.CatalogueManagement.Aggregates;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.LingoEntityManagement;
-using Zennovik.Core.Domain.Entities.LingoEntityManagement.Aggregates;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Interfaces.States.DomainStates;
-using Zennovik.Core.Domain.Interfaces.States.DomainStates.Implementation;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.Implementation;
-using Zennovik.Core.Domain.Entities.OperationProcessor.Aggregates;
 
 namespace Zennovik.Core.Domain.Entities.WebComponentManagement
 {

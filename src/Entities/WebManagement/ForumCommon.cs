@@ -1,8 +1,5 @@
 using System;
-using Zennovik.Core.Domain.Entities.BaseEntity;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Infra;
-using Zennovik.Core.Domain.Infra.BaseEntity;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Zennovik.Core.Domain.Entities.WebManagement;

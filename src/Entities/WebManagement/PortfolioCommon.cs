@@ -1,13 +1,8 @@
 using System;
-using Zennovik.Core.Common.Data;
-using Zennovik.Core.Domain.Entities.BaseEntity;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Infra;
-using Zennovik.Core.Domain.Infra.BaseEntity;
 using IServiceProvider = System.IServiceProvider;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
-using Zennovik.Core.Domain.Infra.FileAttributes;
 using System.ComponentModel.DataAnnotations;
 
 namespace Zennovik.Core.Domain.Entities.WebManagement;

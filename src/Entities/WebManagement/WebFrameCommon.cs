@@ -1,9 +1,5 @@
 using System;
-using Zennovik.Core.Common.Data;
-using Zennovik.Core.Domain.Entities.BaseEntity;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Infra;
-using Zennovik.Core.Domain.Infra.BaseEntity;
 using IServiceProvider = System.IServiceProvider;
 using System.ComponentModel.DataAnnotations.Schema;
 

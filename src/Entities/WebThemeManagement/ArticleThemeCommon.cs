@@ -1,3 +1,9 @@
+using Zennovik.Core.Domain.Entities.CatalogueManagement;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
 namespace Zennovik.Core.Domain.Entities.WebThemeManagement;
 
 /// <summary>

@@ -2,22 +2,17 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.AddressManagement;
-using Zennovik.Core.Domain.Entities.AssetManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
-using Zennovik.Core.Domain.Entities.CalendarManagement;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Zennovik.Core.Domain.Entities.CompanyManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.FileManagement;
-using Zennovik.Core.Domain.Entities.ResumeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Extensions;
 
 namespace Zennovik.Core.Domain.Entities.WebThemeManagement;
 /// <summary>

@@ -4,8 +4,6 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement;
 
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using RoutePersistence.Core.Domain.Enums;
-using RoutePersistence.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.AddressManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;

@@ -3,7 +3,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Library.Core.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.WebThemeManagement;
 /// <summary>

@@ -10,11 +10,8 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
     using Zennovik.Core.Domain.Entities.UserManagement;
     using Zennovik.Core.Domain.Entities.CategoryManagement;
     using Zennovik.Core.Domain.Entities.CatalogueManagement;
-    using Zennovik.Core.Domain.Entities.AccessToken;
     using Zennovik.Core.Domain.Entities.EmployeeManagement;
     using Zennovik.Core.Domain.Entities.StateManagement;
-    using Zennovik.Core.Domain.Entities.TransactionReference;
-    using Zennovik.Core.Domain.Entities.ApprobationManagement;
     using Zennovik.Core.Domain.Entities.BucketManager;
     using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 

@@ -3,33 +3,20 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
-using Zennovik.Core.Common.Attributes;
-using Zennovik.Core.Domain.Audits;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.AccountManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
-using Zennovik.Core.Domain.Entities.CopilotManagement;
-using Zennovik.Core.Domain.Entities.DataProcessing;
-using Zennovik.Core.Domain.Entities.DocumentProcessing;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using Zennovik.Core.Domain.Entities.EnterpriseManagement;
-using Zennovik.Core.Domain.Entities.ErrorManagement;
-using Zennovik.Core.Domain.Entities.KnowledgeManagement;
-using Zennovik.Core.Domain.Entities.ProtocolManagement;
-using Zennovik.Core.Domain.Entities.RelationshipManagement;
-using Zennovik.Core.Domain.Entities.SkillManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.StockManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.Foundation;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.WebThemeManagement;
-using Zennovik.Core.Domain.Entities.LanguageManagement;
 
 namespace Zennovik.Core.Domain.Entities.WebsiteManagement
 {

@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Common.Attributes;
 using Zennovik.Core.Domain.Entities.AddressManagement;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
@@ -14,7 +13,6 @@ using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.WebThemeManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Zennovik.Core.Domain.Interfaces.Coordinates;
 
 namespace Zennovik.Core.Domain.Entities.WebsiteManagement
 {

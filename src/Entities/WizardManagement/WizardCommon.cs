@@ -1,3 +1,8 @@
+using Zennovik.Core.Domain.Entities.CategoryManagement;
+using Zennovik.Core.Domain.Entities.EmployeeManagement;
+using Zennovik.Core.Domain.Entities.StateManagement;
+using Zennovik.Core.Domain.Entities.UserManagement;
+
 namespace Zennovik.Core.Domain.Entities.WizardManagement;
 /// <summary>
 /// Shared field set for wizard records; the entity, the full transfer shape, the short view and the

@@ -3,7 +3,6 @@ using MassTransit;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.ProfileManager;
 using Zennovik.Core.Domain.Interfaces;
 
 using StatusManager = Zennovik.Core.Domain.Entities.StatusManager;

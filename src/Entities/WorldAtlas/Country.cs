@@ -2,7 +2,6 @@ using MassTransit;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.ProfileManager;
 using Zennovik.Core.Domain.Interfaces;
 using StatusManager = Zennovik.Core.Domain.Entities.StatusManager;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.VehicleManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 

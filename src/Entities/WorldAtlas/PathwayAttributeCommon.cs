@@ -12,7 +12,6 @@ using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Models.EntityCommonProperties;
 
 namespace Zennovik.Core.Domain.Entities.WorldAtlas
 {

@@ -10,7 +10,6 @@ using NpgsqlTypes;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Models.EntityCommonProperties;
 using Zennovik.Core.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.WorldAtlas

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Contracts;
 using System;
-using Zennovik.Core.Domain.Entities.VehicleManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.StateManagement;

@@ -1,7 +1,6 @@
 using System;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Contracts;
-using Zennovik.Core.Domain.Entities.VehicleManagement;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.StateManagement;
@@ -10,11 +9,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 using NetTopologySuite.Geometries;
 using NpgsqlTypes;
 using System.Text.Json;
-using Zennovik.JsonContent;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using Zennovik.Core.Domain.Models.EntityCommonProperties;
 using Zennovik.Core.Domain.Models;
 
 namespace Zennovik.Core.Domain.Entities.WorldAtlas

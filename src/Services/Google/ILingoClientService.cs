@@ -1,5 +1,4 @@
 using Zennovik.Core.Domain.Entities.BucketManager;
-using Zennovik.Core.Domain.Entities.CorePlaceholder;
 
 namespace Zennovik.Core.Domain.Services.Google
 {

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Models.Google;
 using Zennovik.Core.Domain.Services.Google.Models;
 
 namespace Zennovik.Core.Domain.Services.Google

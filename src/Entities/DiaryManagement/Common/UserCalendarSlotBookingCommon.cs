@@ -1,9 +1,5 @@
 using System.Runtime;
-using Zennovik.Core.Domain.Entities.BaseEntity;
 using Zennovik.Core.Domain.Enums;
-using Zennovik.Core.Domain.Infra;
-using Zennovik.Core.Domain.Infra.BaseEntity;
-using Zennovik.Core.Domain.Model.Backup;
 using JsonSerializer = System.Text.Json.JsonSerializer;
 using System.ComponentModel.DataAnnotations.Schema;
 

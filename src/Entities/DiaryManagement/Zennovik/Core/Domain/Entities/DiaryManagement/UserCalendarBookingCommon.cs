@@ -4,7 +4,7 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using System.ComponentModel.DataAnnotations.Schema;
 
-namespace Zennovik.Core.Domain.Entities.DiaryManagement.Zennovik.Core.Domain.Entities.DiaryManagement;
+namespace Zennovik.Core.Domain.Entities.DiaryManagement;
 /// <summary>
 /// Persisted booking entity. Each navigation below is bound by name to a foreign-key property on
 /// UserCalendarBookingCommonBase, so renaming either side breaks the mapping. Navigations are typed

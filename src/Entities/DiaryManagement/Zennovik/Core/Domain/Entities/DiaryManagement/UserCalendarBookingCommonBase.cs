@@ -1,14 +1,7 @@
-using Zennovik.Core.Domain.Entities.AccountingManagement;
-using Zennovik.Core.Domain.Entities.ActivityManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.EventManagement;
-using Zennovik.Core.Domain.Entities.HRM;
 using Zennovik.Core.Domain.Entities.JobManagement;
-using Zennovik.Core.Domain.Entities.LegalManagement;
-using Zennovik.Core.Domain.Entities.OrganizationManagement;
-using Zennovik.Core.Domain.Entities.PaymentManagement;
-using Zennovik.Core.Domain.Entities.ResourceManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.WorldAtlas;
@@ -17,17 +10,13 @@ using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Entities.ContractManagement;
-using Zennovik.Core.Domain.Entities.CorrespondenceManagement;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 
-namespace Zennovik.Core.Domain.Entities.DiaryManagement.Zennovik.Core.Domain.Entities.DiaryManagement
+namespace Zennovik.Core.Domain.Entities.DiaryManagement
 {
     /// <summary>
-    /// Scalar columns for a user calendar booking. The namespace repeats its own path, so the full
-    /// type name differs from the working shift and timesheet types and callers must use that
-    /// longer path.
+    /// Scalar columns for a user calendar booking.
     /// </summary>
     public abstract class UserCalendarBookingCommonBase : MainSubCategoryBaseEntity, IUserCalendarBooking
     {

@@ -4,7 +4,7 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using System.ComponentModel.DataAnnotations.Schema;
 
-namespace Zennovik.Core.Domain.Entities.DiaryManagement.Zennovik.Core.Domain.Entities.DiaryManagement;
+namespace Zennovik.Core.Domain.Entities.DiaryManagement;
 
 /// <summary>
 /// Transfer shape for a booking. Related records are flattened to short DTOs, so serialising one

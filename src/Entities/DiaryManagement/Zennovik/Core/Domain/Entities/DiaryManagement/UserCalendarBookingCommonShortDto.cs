@@ -1,4 +1,4 @@
-namespace Zennovik.Core.Domain.Entities.DiaryManagement.Zennovik.Core.Domain.Entities.DiaryManagement;
+namespace Zennovik.Core.Domain.Entities.DiaryManagement;
 
 /// <summary>
 /// Keys and scalars only, with no related records.

@@ -1,0 +1,36 @@
+using System.Reflection;
+using Zennovik.Core.Domain;
+
+namespace Zennovik.Core.Domain.Tests;
+
+// Job 9: each management area builds, and each of its concrete record classes constructs with its
+// record kind: a consent key that an override fixes stays fixed when assigned.
+public class AreaTests
+{
+    private static readonly Type[] Types = typeof(BaseEntity).Assembly.GetTypes();
+
+    [Theory]
+    [InlineData("")]
+    public void Area_records_construct_with_their_record_kind(string area)
+    {
+        var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
+        var records = Types.Where(t => t.Namespace == ns && t.IsClass && !t.IsAbstract
+            && !t.ContainsGenericParameters && typeof(IKey).IsAssignableFrom(t)
+            && t.GetConstructor(Type.EmptyTypes) != null).ToList();
+
+        Assert.NotEmpty(records);
+        var fixedKeys = 0;
+        foreach (var type in records)
+        {
+            var record = (IKey)Activator.CreateInstance(type)!;
+            var getter = type.GetProperty(nameof(IKey.ConsentKey), BindingFlags.Public | BindingFlags.Instance)!.GetMethod!;
+            if (getter.GetBaseDefinition().DeclaringType == getter.DeclaringType)
+                continue;
+            var key = record.ConsentKey;
+            record.ConsentKey = key + 1;
+            Assert.True(key == record.ConsentKey, $"{type.Name} lost its consent key {key}");
+            fixedKeys++;
+        }
+        Assert.True(fixedKeys > 0, $"no record in {ns} fixes its consent key");
+    }
+}

@@ -1,0 +1,44 @@
+using System.Text.Json;
+using Zennovik.Core.Domain;
+
+namespace Zennovik.Core.Domain.Tests;
+
+// Job 5: a full or short DTO goes to JSON and back with its values and nested DTOs.
+public class TransferShapeTests
+{
+    [Fact]
+    public void Full_dto_round_trips_with_its_nested_dto()
+    {
+        var dto = new ActionDto
+        {
+            Id = Guid.NewGuid(),
+            Name = "Approve",
+            Title = "Approve order",
+            SeqNo = 2,
+            SubCategoryId = Guid.NewGuid(),
+            Subcategory = new SubcategoryDto { Id = Guid.NewGuid(), Name = "Orders" }
+        };
+
+        var back = JsonSerializer.Deserialize<ActionDto>(JsonSerializer.Serialize(dto))!;
+
+        Assert.Equal(dto.Id, back.Id);
+        Assert.Equal("Approve order", back.Title);
+        Assert.Equal(2, back.SeqNo);
+        Assert.Equal(dto.SubCategoryId, back.SubCategoryId);
+        Assert.Equal(dto.Subcategory.Id, back.Subcategory!.Id);
+        Assert.Equal("Orders", back.Subcategory.Name);
+        Assert.Equal(dto.ConsentKey, back.ConsentKey);
+    }
+
+    [Fact]
+    public void Short_dto_round_trips()
+    {
+        var dto = new SubcategoryShortDto { Id = Guid.NewGuid(), Name = "n", Icon = null };
+
+        var back = JsonSerializer.Deserialize<SubcategoryShortDto>(JsonSerializer.Serialize(dto))!;
+
+        Assert.Equal(dto.Id, back.Id);
+        Assert.Equal("n", back.Name);
+        Assert.Null(back.Icon);
+    }
+}
