@@ -6,7 +6,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Communication status record. Its numeric code defaults to zero until set.
 /// </summary>
-public class CommStatus : MainSubCategoryBaseEntity, ICommStatus
+public class CommStatus : Entities.StateManagement.CommStatusCommonBase, ICommStatus
 {
     public override int ConsentKey
     {

@@ -6,7 +6,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Builds on the entity base rather than a DTO base, so it carries the entity fields.
 /// </summary>
-public class CommStatusCommonDto : MainSubCategoryBaseEntity, ICommStatus
+public class CommStatusCommonDto : Entities.StateManagement.CommStatusCommonBase, ICommStatus
 {
     public override int ConsentKey
     {

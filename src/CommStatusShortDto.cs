@@ -8,7 +8,7 @@ namespace Zennovik.Core.Domain
     /// resolve to one consent.
     /// </summary>
     public class CommStatusShortDto
-         : MainSubCategoryBaseEntity, ICommStatus
+         : Entities.StateManagement.CommStatusCommonBase, ICommStatus
     {
         public override int ConsentKey { get => 29203; set { } }
 

@@ -243,4 +243,11 @@ namespace Zennovik.Core.Domain
         December
     }
 
+    /// <summary>
+    /// Dial number shown on a web page, theme, section or tab; the records only carry the value.
+    /// </summary>
+    public enum DialNumber
+    {
+    }
+
 }

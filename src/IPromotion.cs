@@ -3,6 +3,7 @@ using NpgsqlTypes;
 using System;
 
 using Zennovik.Core.Domain.Contracts;
+using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain;
 /*

@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Builds on the entity base, so it carries the full entity fields and not the short DTO fields.
 /// </summary>
-public class StateShortDto : MainSubCategoryBaseEntity, IState
+public class StateShortDto : State, IState
 {
     public override int ConsentKey
     {

@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
+using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain;
 
@@ -17,4 +18,28 @@ public class Status : MainSubCategoryBaseEntity, IStatus
     /// Zero means no status code has been set.
     /// </summary>
     public int StatusCode { get; set; } = 0;
+    public Guid? SubcategoryTypeId { get; set; }
+    public string? ImagePath { get; set; }
+    public string? Icon { get; set; }
+    public InfographicType Infographic { get; set; }
+    public Phase Phase { get; set; }
+    public Guid? PrivacyPolicyId { get; set; }
+
+    public bool? IsAccount { get; set; }
+    public bool? IsGoods { get; set; }
+    public bool? IsService { get; set; }
+    public bool? IsProduct { get; set; }
+
+    public Certification Certification { get; set; }
+    public bool? IsRequisite { get; set; }
+    public bool? IsApproved { get; set; }
+    [DataType("timestamptz")]
+    public DateTime? ApprovedOn { get; set; }
+    public Guid? ApprovedByEmployeeId { get; set; }
+    public Guid? ApprovedByEmployerId { get; set; }
+    public Guid? CurrentStateId { get; set; }
+    public decimal CompletionPercentage { get; set; }
+
+    public Guid? CreatedByUserId { get; set; }
+    public Guid? ModifiedByUserId { get; set; }
 }

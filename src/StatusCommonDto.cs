@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain
     /// consent key.
     /// </summary>
     public class StatusCommonDto
-            : MainSubCategoryBaseEntity, ICommStatus
+            : Entities.StateManagement.CommStatusCommonBase, ICommStatus
     {
         public override int ConsentKey { get => 29202; set { } }
 

@@ -31,6 +31,20 @@ namespace Zennovik.Core.Domain
 
         public Guid? StateId { get; set; }
 
+        public Guid? CurrentStateId { get; set; }
+
+        public Guid? SubcategoryTypeId { get; set; }
+
+        public Guid? PrivacyPolicyId { get; set; }
+
+        public bool? IsAccount { get; set; }
+
+        public bool? IsGoods { get; set; }
+
+        public bool? IsService { get; set; }
+
+        public bool? IsProduct { get; set; }
+
         public string? Description { get; set; }
 
         public int? DescriptionLingoKey { get; set; }
@@ -43,7 +57,7 @@ namespace Zennovik.Core.Domain
 
         public string? ImagePath { get; set; }
 
-        public string? ICon { get; set; }
+        public string? Icon { get; set; }
 
         public InfographicType Infographic { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain;
 /// <summary>
 /// Builds on the entity base and implements IStatus, and its status code defaults to zero.
 /// </summary>
-public class StatusShortDto : MainSubCategoryBaseEntity, IStatus
+public class StatusShortDto : Status, IStatus
 {
     public override int ConsentKey
     {

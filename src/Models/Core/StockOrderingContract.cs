@@ -5,7 +5,7 @@ namespace Zennovik.Core.Domain.Models.Core;
 /// <summary>
 /// Reorder inputs for one barcode item. The quantities are whole units in its scale unit.
 /// </summary>
-public class StockOrderingContract : ContractBase, IStockOrdering
+public class StockOrderingContract : ContractBase, IStockPlanning
 {
      public int MinOrderQuantity { get; set; }
 
