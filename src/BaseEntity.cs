@@ -6,6 +6,10 @@ namespace Zennovik.Core.Domain;
 /// </summary>
 public abstract class BaseEntity : IBaseEntity
 {
+    /// <summary>
+    /// Kept out of BSON, as on BaseDto: a document takes its own id (ListColumn its CorrelationId).
+    /// </summary>
+    [MongoDB.Bson.Serialization.Attributes.BsonIgnore]
     public Guid Id { get; set; }
     public virtual int ConsentKey { get; set; }
     public bool IsActive { get; set; }

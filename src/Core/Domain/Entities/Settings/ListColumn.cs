@@ -20,9 +20,9 @@ namespace Core.Domain.Entities.Settings
         ***********************************/
         public Guid UserId { get; set; }
         /// <summary>
-        /// The private setter means only this class can change the value once it is built.
+        /// Overrides the base key, so the document holds one ConsentKey; nothing here sets it.
         /// </summary>
-        public int ConsentKey { get; private set; }
+        public override int ConsentKey { get; set; }
         public string Settings { get; set; }
         public string GlyphIcon { get; set; }
         public Guid? SubCategoryId { get; set; }
@@ -34,6 +34,10 @@ namespace Core.Domain.Entities.Settings
         public int SeqNo { get; set; }
         public Guid? LingoNameId { get; set; }
         public string Name { get; set; }
+        public int? NameLingoKey { get; set; }
+        public string Title { get; set; }
+        public int? TitleLingoKey { get; set; }
+        public NpgsqlPoint? Location { get; set; }
         public string UiColor { get; set; }
         public string UiTextColor { get; set; }
 
