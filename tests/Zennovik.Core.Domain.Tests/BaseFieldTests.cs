@@ -33,6 +33,11 @@ public class BaseFieldTests
         var dto = new ActionDto { SubCategoryId = Guid.NewGuid() };
         Assert.Null(dto.Subcategory);
         Assert.NotNull(dto.SubCategoryId);
+
+        var contract = new ContractDto();
+        Assert.False(contract.IsRequisite);
+        Assert.False(contract.IsApproved);
+        Assert.False(contract.IsBroadcast || contract.IsDownload || contract.IsDeltaServe);
     }
 
     [Fact]

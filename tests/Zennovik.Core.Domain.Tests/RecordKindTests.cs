@@ -14,6 +14,8 @@ public class RecordKindTests
         Assert.Equal(10700, new User().ConsentKey);
         Assert.Equal(20728, new SubcategoryDto().ConsentKey);
         Assert.Equal((int)ConsentList.Subcategory, new SubcategoryShortDto().ConsentKey);
+        // A short twin built on its entity keeps its own key, not the entity's.
+        Assert.Equal((int)ConsentList.StatusDecisionType, new StatusShortDto().ConsentKey);
     }
 
     [Fact]

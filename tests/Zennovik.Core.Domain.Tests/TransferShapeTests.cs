@@ -41,4 +41,22 @@ public class TransferShapeTests
         Assert.Equal("n", back.Name);
         Assert.Null(back.Icon);
     }
+
+    [Fact]
+    public void Approval_base_dto_round_trips_its_nested_short_dtos()
+    {
+        var dto = new ContractDto
+        {
+            IsApproved = true,
+            CurrentStatus = new StatusShortDto { StatusCode = 4, Phase = Phase.Accept },
+            CreatedByEmployee = new EmployeeShortDto { EmployeeNo = 9 }
+        };
+
+        var back = JsonSerializer.Deserialize<ContractDto>(JsonSerializer.Serialize(dto))!;
+
+        Assert.True(back.IsApproved);
+        Assert.Equal(4, back.CurrentStatus!.StatusCode);
+        Assert.Equal(Phase.Accept, back.CurrentStatus.Phase);
+        Assert.Equal(9, back.CreatedByEmployee!.EmployeeNo);
+    }
 }
