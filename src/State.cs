@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain;

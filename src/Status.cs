@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities;
-using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain;
 

@@ -1,5 +1,3 @@
-using Zennovik.Core.Domain.Enums;
-
 namespace Zennovik.Core.Domain.Models;
 /// <summary>
 /// Nullable flags and dates keep a third state, so null is distinct from false or a set approval.
