@@ -49,6 +49,7 @@ public class TransferShapeTests
         {
             IsApproved = true,
             CurrentStatus = new StatusShortDto { StatusCode = 4, Phase = Phase.Accept },
+            CurrentCommStatus = new CommStatusShortDto { CommStatusCode = 3 },
             CreatedByEmployee = new EmployeeShortDto { EmployeeNo = 9 }
         };
 
@@ -58,5 +59,6 @@ public class TransferShapeTests
         Assert.Equal(4, back.CurrentStatus!.StatusCode);
         Assert.Equal(Phase.Accept, back.CurrentStatus.Phase);
         Assert.Equal(9, back.CreatedByEmployee!.EmployeeNo);
+        Assert.Equal(3, back.CurrentCommStatus!.CommStatusCode);
     }
 }
