@@ -2,7 +2,8 @@ namespace Zennovik.Core.Domain
 {
     /// <summary>
     /// Consent keys of the root records; each value is the fixed key of the record's twin under
-    /// Entities. ContactType and StatusDecisionType have no twin, so they take 0 and 1.
+    /// Entities. ContactType and StatusDecisionType have no twin, so they take 0 and 1. Prefix and
+    /// ProjectSyncAccess key the CategoryManagement records of those names.
     /// </summary>
     public enum ConsentList
     {
@@ -32,6 +33,9 @@ namespace Zennovik.Core.Domain
         Status = 29202,
         Subcategory = 20728,
         User = 10700,
-        UserExpertise = 30405
+        UserExpertise = 30405,
+        Event = 29212,
+        Prefix = 20747,
+        ProjectSyncAccess = 20748
     }
 }

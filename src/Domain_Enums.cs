@@ -39,7 +39,8 @@ namespace Zennovik.Core.Domain
         Weekly,
         FortNightly,
         Monthly,
-        Yearly
+        Yearly,
+        Adhoc
     }
 
     public enum NextNode

@@ -1,3 +1,4 @@
+using NetTopologySuite.Geometries;
 namespace Zennovik.Core.Domain;
 
 /// <summary>

@@ -63,6 +63,15 @@ namespace Zennovik.Core.Domain.Entities
         public Guid? CorrelationId { get; set; }
 
         public Guid? TrackingNumber { get; set; }
+        public string ExchangeName { get; set; }
+        public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
 
         public Guid? ActionId { get; set; }
 

@@ -48,7 +48,7 @@ namespace Zennovik.Core.Domain.Entities
         /// CurrentStateId and the CurrentState navigation.
         /// </summary>
         [NotMapped]
-        int ITransactionStatus.CurrentState { get; set; }
+        int IStateFul.CurrentState { get; set; }
 
         /// <summary>
         /// Each current/target pair is nullable, so a mapping may change state, status or

@@ -11,6 +11,13 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("BucketManager")]
+    [InlineData("CategoryManagement")]
+    [InlineData("CommunicationManagement")]
+    [InlineData("EmployeeManagement")]
+    [InlineData("LingoManagement")]
+    [InlineData("StateManagement")]
+    [InlineData("UserManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;

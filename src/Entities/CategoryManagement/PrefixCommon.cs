@@ -1,3 +1,4 @@
+using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
@@ -20,10 +21,10 @@ public abstract class PrefixCommonBase
 
     #region Overrides
     /// <summary>
-    /// The getter is fixed to ConsentCode.Prefix and the setter throws the value away. Loading,
+    /// The getter is fixed to ConsentList.Prefix and the setter throws the value away. Loading,
     /// mapping or deserialising can never change it.
     /// </summary>
-    public override int ConsentKey { get => (int)ConsentCode.Prefix; set { } }
+    public override int ConsentKey { get => (int)ConsentList.Prefix; set { } }
     /// <summary>
     /// Start values for a new prefix. Unlike ConsentKey, these can be reassigned.
     /// </summary>

@@ -1,3 +1,4 @@
+using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
@@ -21,10 +22,10 @@ public abstract class ProjectSyncAccessCommonBase
     #region Overrides
 
     /// <summary>
-    /// Fixed to ConsentCode.ProjectSyncAccess; the empty setter discards any value that is loaded
+    /// Fixed to ConsentList.ProjectSyncAccess; the empty setter discards any value that is loaded
     /// or mapped in.
     /// </summary>
-    public override int ConsentKey { get => (int)ConsentCode.ProjectSyncAccess; set { } }
+    public override int ConsentKey { get => (int)ConsentList.ProjectSyncAccess; set { } }
 
     #endregion Overrides
 

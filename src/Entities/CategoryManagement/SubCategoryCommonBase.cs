@@ -1,3 +1,4 @@
+using Zennovik.Core.Domain.Enums;
 namespace Zennovik.Core.Domain.Entities.CategoryManagement
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using Zennovik.Core.Domain.Enums;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

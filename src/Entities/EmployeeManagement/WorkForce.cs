@@ -69,9 +69,9 @@ public abstract class WorkForceCommonBase : MainSubCategoryBaseEntity, IWorkForc
     public Guid? ActivityId { get; set; }
     public Guid? ContractId { get; set; }
     /// <summary>
-    /// Stored as an int cast from StateType, so new records begin in the Initial state.
+    /// Stored as an int cast from StateCode, so new records begin in the Initial state.
     /// </summary>
-    public int CurrentState { get; set; } = (int)StateType.Initial;
+    public int CurrentState { get; set; } = (int)StateCode.Initial;
     public Guid? CurrentStatusId { get; set; }
     public Guid? CurrentCommStatusId { get; set; }
     public Certification Certification { get; set; } = Certification.None;

@@ -80,7 +80,7 @@ public abstract class WorkForceRequirementCommonBase : MainSubCategoryBaseEntity
     public Guid? EventId { get; set; }
     public Guid? ActivityId { get; set; }
     public Guid? ContractId { get; set; }
-    public int CurrentState { get; set; } = (int)StateType.Initial;
+    public int CurrentState { get; set; } = (int)StateCode.Initial;
     public Guid? CurrentStatusId { get; set; }
     public Guid? CurrentCommStatusId { get; set; }
     /// <summary>
@@ -103,11 +103,11 @@ public abstract class WorkForceRequirementCommonBase : MainSubCategoryBaseEntity
     public int? Interval { get; set; } = 0;
     public int? Occurrence { get; set; } = 0;
     /// <summary>
-    /// Recurrence defaults to Adhoc with Month.None; CronExpression may be left null.
+    /// Recurrence defaults to Adhoc with Month.NotSet; CronExpression may be left null.
     /// </summary>
     public SchedulingFrequency? Frequency { get; set; } = SchedulingFrequency.Adhoc;
     public string? CronExpression { get; set; }
-    public Month? MonthOfYear { get; set; } = Month.None;
+    public Month? MonthOfYear { get; set; } = Month.NotSet;
     /// <summary>
     /// new DayOfWeek() is the enum's zero value, DayOfWeek.Sunday, not an unset value, so an unset
     /// day reads as Sunday.

@@ -157,6 +157,8 @@ public abstract class WorkforceCommonBase : MainSubCategoryBaseEntity, IKey, IWo
 
     public bool IsDeltaServe { get; set; }
 
+    public DateTime Timestamp { get; set; }
+
     #endregion
 
     #region AuditTrail

@@ -16,7 +16,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
         , IContract
     {
         /// <inheritdoc cref="IMainBaseEntity"/>
-        public override int ConsentKey { get => (int)ConstKeyTable.Contract; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Contract; set { } }
 
         public System.Guid? SubcategoryTypeId { get; set; }
 

@@ -16,7 +16,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
         , IEvent
     {
         /// <inheritdoc cref="IMainBaseEntity"/>
-        public override int ConsentKey { get => (int)ConstKeyTable.Event; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Event; set { } }
 
         public System.Guid? SubcategoryTypeId { get; set; }
 

@@ -111,9 +111,9 @@ public class StatusMapperCommonDto : StatusMapperCommonBase
     public SubCategoryCommonShortDto SubCategory { get; set; }
 
 
-    public BucketManager.LinkingKeyCommonShortDto LinkIn { get; set; }
+    public CategoryManagement.LinkingKeyCommonShortDto LinkIn { get; set; }
 
-    public BucketManager.LinkingKeyCommonShortDto LinkOut { get; set; }
+    public CategoryManagement.LinkingKeyCommonShortDto LinkOut { get; set; }
 
     public StateCommonShortDto TransitionToState { get; set; }
 

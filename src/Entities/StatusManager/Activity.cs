@@ -53,7 +53,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
 
         #region Schedule and time constraints
 
-        public DateTime? StartDateTime { get; set; } // Start DateTime of the Task    
+        public DateTime StartDateTime { get; set; } // Start DateTime of the Task    
 
         public DateTime? EndDateTime { get; set; } // End DateTime of the Task    
 
@@ -220,6 +220,15 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public InfographicType Infographic { get; set; }
         public Guid? CorrelationId { get; set; }
         public Guid? TrackingNumber { get; set; }
+        public string ExchangeName { get; set; }
+        public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
 
         #region FKs
 
@@ -292,6 +301,15 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
 
         public Guid? CorrelationId { get; set; }
         public Guid? TrackingNumber { get; set; }
+        public string ExchangeName { get; set; }
+        public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
 
         /// <summary>
         /// TransitionToStatusId is required, so every status record has to name the status it leads
@@ -339,6 +357,8 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public bool IsDownload { get; set; }
 
         public bool IsDeltaServe { get; set; }
+
+        public DateTime Timestamp { get; set; }
 
         public Guid? CreatedByEmployeeId { get; set; }
 

@@ -28,6 +28,15 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public InfographicType Infographic { get; set; }
         public Guid? CorrelationId {get; set;}
         public Guid? TrackingNumber {get; set;}
+        public string ExchangeName { get; set; }
+        public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
         public Guid? ActionId { get; set; }
         public Guid? EventId { get; set; }
         public Guid? ActivityId { get; set; }
@@ -41,7 +50,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         [ForeignKey("LinkIn")]
         public Guid? LinkInId {get; set;}
         public Guid? LinkOutId {get; set;}
-        public DateTime? StartDateTime { get; set; }
+        public DateTime StartDateTime { get; set; }
         public DateTime? EndDateTime { get; set; }
         /// <summary>
         /// Unlike Event and Itinerary, no interval column type is declared here, so the provider's

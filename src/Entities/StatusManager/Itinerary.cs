@@ -29,6 +29,15 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public InfographicType Infographic { get; set; }
         public Guid? CorrelationId {get; set;}
         public Guid? TrackingNumber {get; set;}
+        public string ExchangeName { get; set; }
+        public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
         public Guid? ActionId { get; set; }
         public Guid? EventId { get; set; }
         public Guid? ActivityId { get; set; }
@@ -37,7 +46,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public Guid? ModifiedByUserId { get; set; }
         public Guid? LinkInId {get; set;}
         public Guid? LinkOutId {get; set;}
-        public DateTime? StartDateTime { get; set; }
+        public DateTime StartDateTime { get; set; }
         public DateTime? EndDateTime { get; set; }
         [Column(TypeName = "interval")]
         public TimeSpan? TimeDuration { get; set; }

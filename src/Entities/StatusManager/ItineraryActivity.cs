@@ -48,13 +48,22 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public InfographicType Infographic { get; set; }
         public Guid? CorrelationId {get; set; }
         public Guid? TrackingNumber {get; set; }
+        public string ExchangeName { get; set; }
+        public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
         public Guid? ActionId { get; set; }
         public Guid? EventId { get; set; }
         public Guid? ActivityId { get; set; }
         public Guid? ContractId { get; set; }
         public Guid? CreatedByUserId { get; set;}
         public Guid? ModifiedByUserId { get; set; }
-        public DateTime? StartDateTime { get; set; }
+        public DateTime StartDateTime { get; set; }
         public DateTime? EndDateTime { get; set; }
         public TimeSpan? TimeDuration { get; set; }
         public string? HLCTimeZone { get; set; }

@@ -33,7 +33,7 @@ public abstract class GroupRoleCommonBase : MainSubCategoryBaseEntity, IGroupRol
     public Guid? EmployeeId  { get; set; }
     public string? ImagePath  { get; set; }
     public string? Icon  { get; set; }
-    public InfographicType? Infographic  { get; set; }
+    public InfographicType Infographic  { get; set; }
     public Guid? PrivacyPolicyId  { get; set; }
     public Guid? ProposerConsentId  { get; set; }
     /// <summary>

@@ -27,7 +27,7 @@ public abstract class PrivacyPolicyCommonBase : MainSubCategoryBaseEntity, IPriv
     public Guid? SubcategoryTypeId  { get; set; }
     public string? ImagePath  { get; set; }
     public string? Icon  { get; set; }
-    public InfographicType? Infographic  { get; set; }
+    public InfographicType Infographic  { get; set; }
     /// <summary>
     /// This is optional; null means no code has been set.
     /// </summary>

@@ -203,6 +203,7 @@ namespace Zennovik.Core.Domain.Entities.UserManagement
         /// the other.
         /// </summary>
         Guid IKey.Id { get; set; }
+        Guid IRoleClaim.Id { get => ((IKey)this).Id; set => ((IKey)this).Id = value; }
 
         #endregion
     }
