@@ -1,5 +1,4 @@
 using NetTopologySuite.Geometries;
-using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Enums;
 namespace Zennovik.Core.Domain.Entities.CategoryManagement
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using Zennovik.Core.Domain.Enums;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
