@@ -1,8 +1,7 @@
 namespace Zennovik.Core.Domain
 {
     /// <summary>
-    /// Marks a record that goes through entity processing. IEntityProcessing adds the navigation
-    /// objects on top of it; the records that list it declare no member of it.
+    /// Base of a record that goes through entity processing: its key and fixed consent key.
     /// </summary>
     public interface IEntityProcessingBase : IKey
     {

@@ -1,4 +1,5 @@
 using NetTopologySuite.Geometries;
+
 namespace Zennovik.Core.Domain;
 
 /// <summary>
