@@ -65,7 +65,18 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
         public int? Interval { get; set; }
         public Guid WeekNumberOfCenturyId { get; set; }
         public Guid PrivacyPolicyId { get; set; }
+        public string ExchangeName { get; set; }
         public string RoutingKey { get; set; }
+        public string Headers { get; set; }
+        public string MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
+        [Column(TypeName = "jsonb")]
+        public string? Route { get; set; }
+        public Guid? GeoLocationId { get; set; }
         /// <summary>
         /// PostgreSQL point values; null means the location is unknown.
         /// </summary>
@@ -84,15 +95,15 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
         /// Utc.
         /// </summary>
         [DataType("timestamptz")]
-        public DateTime? StartDateTime { get; set; }
+        public DateTime StartDateTime { get; set; }
         [DataType("timestamptz")]
         public DateTime? EndDateTime { get; set; }
         public TimeSpan? TimeDuration { get; set; }
         public TimeSpan? MinTimeDuration { get; set; }
-        public bool IsAccount { get; set; } = false;
-        public bool IsGoods { get; set; } = false;
-        public bool IsService { get; set; } = false;
-        public bool IsProduct { get; set; } = false;
+        public bool? IsAccount { get; set; } = false;
+        public bool? IsGoods { get; set; } = false;
+        public bool? IsService { get; set; } = false;
+        public bool? IsProduct { get; set; } = false;
         public Guid? CreatedByUserId { get; set; }
         public Guid? ModifiedByUserId { get; set; }
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities;
+using Zennovik.Core.Domain.Entities.JobManagement;
 using Action = Zennovik.Core.Domain.Entities.StatusManager.Action;
 
 namespace JobManagement.Domain.Entities

@@ -5,6 +5,8 @@ namespace JobManagement.Domain.Entities
     using Zennovik.Core.Domain;
     using Zennovik.Core.Domain.Entities;
     using Zennovik.Core.Domain.Entities.StatusManager;
+    using Zennovik.Core.Domain.Entities.JobManagement;
+    using ActionShortDto = Zennovik.Core.Domain.Entities.StatusManager.ActionShortDto;
 
     /// <summary>
     /// Carries short DTOs instead of entities, so serializing a job does not pull in full related
