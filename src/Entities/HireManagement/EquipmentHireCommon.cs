@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.BaseEntity;
 using Zennovik.Core.Domain.Entities.ApparatusManagement;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.DiaryManagement;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using NpgsqlTypes;
-using Zennovik.Core.Domain.BaseEntity;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;

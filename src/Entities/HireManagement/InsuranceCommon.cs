@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.BaseEntity;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;

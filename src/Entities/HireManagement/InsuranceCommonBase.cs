@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.BaseEntity;
 using Zennovik.Core.Domain.Contracts;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;

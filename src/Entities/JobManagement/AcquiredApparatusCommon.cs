@@ -185,14 +185,14 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
 	public class AcquiredApparatusCommon : AcquiredApparatusCommonBase, IMainSubCategoryBaseEntity
 	{
 		[ForeignKey("SubcategoryTypeId")]
-		public Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory SubcategoryType { get; set; }
+		public ISubCategory SubcategoryType { get; set; }
 
 		/// <summary>
 		/// SubCategoryId is not declared in this file, so it must come from
 		/// MainSubCategoryBaseEntity.
 		/// </summary>
 		[ForeignKey("SubCategoryId")]
-		public Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory SubCategory { get; set; }
+		public ISubCategory SubCategory { get; set; }
 
 		[ForeignKey("ApparatusConsentId")]
 		public IConsent ApparatusConsent { get; set; }

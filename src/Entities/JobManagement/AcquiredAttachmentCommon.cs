@@ -136,14 +136,14 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
     public class AcquiredAttachmentCommon : AcquiredAttachmentCommonBase, IMainSubCategoryBaseEntity
     {
 		[ForeignKey("SubcategoryTypeId")]
-		public Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory SubcategoryType { get; set; }
+		public ISubCategory SubcategoryType { get; set; }
 
 		/// <summary>
 		/// SubCategoryId comes from MainSubCategoryBaseEntity, since it is not declared in this
 		/// file.
 		/// </summary>
 		[ForeignKey("SubCategoryId")]
-		public Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory SubCategory { get; set; }
+		public ISubCategory SubCategory { get; set; }
 
 		[ForeignKey("PrivacyPolicyId")]
 		public IPrivacyPolicy PrivacyPolicy { get; set; }

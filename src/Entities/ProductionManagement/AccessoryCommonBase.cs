@@ -6,7 +6,7 @@ namespace Zennovik.Core.Domain.Entities.ProductionManagement;
 /// <summary>
 /// Shared field set for accessories, inherited by the entity, transfer, short and model types.
 /// </summary>
-public abstract class AccessoryCommonBase : _Base.MainSubCategoryBaseEntity, IAccessory
+public abstract class AccessoryCommonBase : MainSubCategoryBaseEntity, IAccessory
 {
     public Guid? GoodId { get; set; }
     /// <summary>
@@ -37,7 +37,7 @@ public abstract class AccessoryCommonBase : _Base.MainSubCategoryBaseEntity, IAc
 
     public string? Icon { get; set; }
 
-    public Enums.InfographicType Infographic { get; set; }
+    public InfographicType Infographic { get; set; }
 
     /// <summary>
     /// AdministrativeData and ExtendedData are both jsonb columns, so each must hold valid JSON

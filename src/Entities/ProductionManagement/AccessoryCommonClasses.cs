@@ -6,7 +6,7 @@ namespace Zennovik.Core.Domain.Entities.ProductionManagement;
 /// Persisted accessory entity. Each navigation is tied by name to a key property in the base, so
 /// the strings must follow any rename.
 /// </summary>
-public class AccessoryCommon : AccessoryCommonBase, _Base.Interfaces.IMainSubCategoryBaseEntity
+public class AccessoryCommon : AccessoryCommonBase, IMainSubCategoryBaseEntity
 {
     /// <summary>
     /// Good is tied to GoodId but typed as a consent; the DTO's Good uses the consent short form to

@@ -12,6 +12,7 @@ using Zennovik.Core.Domain.Models;
 using NetTopologySuite.Geometries;
 using NetTopologySuite.Utilities;
 using NpgsqlTypes;
+using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.ProductionManagement;
 

@@ -7,7 +7,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Action = Zennovik.Core.Domain.Entities.StateManagement.Action;
 
 namespace Zennovik.Core.Domain.Entities.TravelManagement;
 
@@ -68,7 +67,7 @@ public abstract class AllowedLuggageCommonBase : MainSubCategoryBaseEntity, IAll
     public string? Icon { get; set; }
 
     // Infographic
-    public InfographicType? Infographic { get; set; }
+    public InfographicType Infographic { get; set; }
 
     // IsBag
     public bool? IsBag { get; set; }
