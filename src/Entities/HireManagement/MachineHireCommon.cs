@@ -5,7 +5,6 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Schema = System.ComponentModel.DataAnnotations.Schema;
 
 namespace Zennovik.Core.Domain.Entities.HireManagement;
 

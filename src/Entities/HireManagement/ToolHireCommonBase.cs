@@ -1,6 +1,5 @@
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Enums;
-using Schema = System.ComponentModel.DataAnnotations.Schema;
 using ComponentModel = System.ComponentModel;
 
 namespace Zennovik.Core.Domain.Entities.HireManagement;

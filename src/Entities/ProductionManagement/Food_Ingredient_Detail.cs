@@ -12,7 +12,6 @@ using Zennovik.Core.Domain.Models;
 using NetTopologySuite.Geometries;
 using NetTopologySuite.Utilities;
 using NpgsqlTypes;
-using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.ProductionManagement;
 

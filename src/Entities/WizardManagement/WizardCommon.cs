@@ -2,7 +2,6 @@ using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.WizardManagement;
 /// <summary>
