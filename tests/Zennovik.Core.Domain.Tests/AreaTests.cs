@@ -11,6 +11,18 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("AgroManagement")]
+    [InlineData("ApparatusManagement")]
+    [InlineData("FreightManagement")]
+    [InlineData("HireManagement")]
+    [InlineData("JobManagement")]
+    [InlineData("ProductionManagement")]
+    [InlineData("ProjectManagement")]
+    [InlineData("QuartzManagement")]
+    [InlineData("TicketManagement")]
+    [InlineData("TransportManagement")]
+    [InlineData("TravelManagement")]
+    [InlineData("WizardManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
