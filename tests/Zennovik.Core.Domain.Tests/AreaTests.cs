@@ -12,6 +12,7 @@ public class AreaTests
     [Theory]
     [InlineData("")]
     [InlineData("AgroManagement")]
+    [InlineData("AnimalManagement")]
     [InlineData("ApparatusManagement")]
     [InlineData("FreightManagement")]
     [InlineData("HireManagement")]

@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Models;
+using Zennovik.Core.Resource.Lingo;
 
 namespace Zennovik.Core.Domain.Entities.AnimalManagement;
 

@@ -11,6 +11,7 @@ using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.ProductionManagement;
 using Zennovik.Core.Domain.Entities.TransportManagement;
+using Zennovik.Core.Resource.Lingo;
 
 namespace Zennovik.Core.Domain.Entities.ApparatusManagement;
 
