@@ -24,6 +24,7 @@ public class AreaTests
     [InlineData("TransportManagement")]
     [InlineData("TravelManagement")]
     [InlineData("WizardManagement")]
+    [InlineData("WorkflowManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;

@@ -15,7 +15,7 @@ namespace Zennovik.Core.Domain.Entities.TravelManagement
         /// Fixed per type: the getter always returns the luggage consent key and the setter
         /// discards any assigned value, so mapping or deserialising cannot change it.
         /// </summary>
-        public override int ConsentKey { get { return (int)ConsentKeys.TravelerBookingLuggage; } set { } }
+        public override int ConsentKey { get { return (int)ConsentKeyEnum.TravelerBookingLuggage; } set { } }
 
         public Guid? SubcategoryTypeId { get; set; }
         public string? BarcodeValue { get; set; }

@@ -19,7 +19,7 @@ namespace Zennovik.Core.Domain.Entities.TravelManagement
         { 
             get
             {
-                return (int)ConsentKeys.IntegratedTravelService;
+                return (int)ConsentKeyEnum.IntegratedTravelService;
             }
             set
             {
