@@ -273,9 +273,9 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
 
 		public Zennovik.Core.Domain.Entities.CategoryManagement.ConsentCommonShortDto ApparatusConsent { get; set; }
 
-		public Zennovik.Core.Domain.Entities.BucketManager.LinkingKeyCommonShortDto LinkIn { get; set; }
+		public Zennovik.Core.Domain.Entities.CategoryManagement.LinkingKeyCommonShortDto LinkIn { get; set; }
 
-		public Zennovik.Core.Domain.Entities.BucketManager.LinkingKeyCommonShortDto LinkOut { get; set; }
+		public Zennovik.Core.Domain.Entities.CategoryManagement.LinkingKeyCommonShortDto LinkOut { get; set; }
 
 		public Zennovik.Core.Domain.Entities.UserManagement.PrivacyPolicyCommonShortDto PrivacyPolicy { get; set; }
 
