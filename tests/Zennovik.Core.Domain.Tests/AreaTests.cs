@@ -11,13 +11,27 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("AgroManagement")]
+    [InlineData("AnimalManagement")]
+    [InlineData("ApparatusManagement")]
     [InlineData("BucketManager")]
     [InlineData("CategoryManagement")]
     [InlineData("CommunicationManagement")]
     [InlineData("EmployeeManagement")]
+    [InlineData("FreightManagement")]
+    [InlineData("HireManagement")]
+    [InlineData("JobManagement")]
     [InlineData("LingoManagement")]
+    [InlineData("ProductionManagement")]
+    [InlineData("ProjectManagement")]
+    [InlineData("QuartzManagement")]
     [InlineData("StateManagement")]
+    [InlineData("TicketManagement")]
+    [InlineData("TransportManagement")]
+    [InlineData("TravelManagement")]
     [InlineData("UserManagement")]
+    [InlineData("WizardManagement")]
+    [InlineData("WorkflowManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
