@@ -19,7 +19,7 @@ namespace Zennovik.Core.Domain.Entities.AccountManagement
     /// </summary>
     public abstract class CurrencyCommonBase 
         : MainSubCategoryBaseEntity,
-          Models.ICurrency, 
+          ICurrency, 
           INavigationAccessPath, 
           IObjectConsentPath,
           ITransactionConsentPath,
@@ -60,7 +60,7 @@ namespace Zennovik.Core.Domain.Entities.AccountManagement
 
         public string? ImagePath { get; set; }
         public string? Icon { get; set; }
-        public InfographicType? Infographic { get; set; }
+        public InfographicType Infographic { get; set; }
         public Guid? PrivacyPolicyId { get; set; }
         public Guid? ProposerConsentId { get; set; }
         public Guid? ProposerId { get; set; }
@@ -149,7 +149,7 @@ namespace Zennovik.Core.Domain.Entities.AccountManagement
     /// navigation. The ForeignKey strings must match the property names in the base.
     /// </summary>
     public class CurrencyCommon : CurrencyCommonBase,
-        Abstractions.IMainSubCategoryBaseEntity
+        IMainSubCategoryBaseEntity
         {
         [ForeignKey("SubcategoryTypeId")]
         public ISubCategory? SubcategoryType { get; set; }

@@ -1,17 +1,17 @@
 using Zennovik.Core.Domain.Entities.StateManagement;
-using IStatus = Zennovik.Core.Domain.Entities.StateManagement.IStatus;
-using ICommStatus = Zennovik.Core.Domain.Entities.StateManagement.ICommStatus;
+using IStatus = Zennovik.Core.Domain.IStatus;
+using ICommStatus = Zennovik.Core.Domain.ICommStatus;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using IUser = Zennovik.Core.Domain.Entities.UserManagement.IUser;
-using IPrivacyPolicy = Zennovik.Core.Domain.Entities.UserManagement.IPrivacyPolicy;
+using IUser = Zennovik.Core.Domain.IUser;
+using IPrivacyPolicy = Zennovik.Core.Domain.IPrivacyPolicy;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using IConsent = Zennovik.Core.Domain.Entities.CategoryManagement.IConsent;
-using ISubCategory = Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory;
+using IConsent = Zennovik.Core.Domain.IConsent;
+using ISubCategory = Zennovik.Core.Domain.ISubCategory;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using IEmployee = Zennovik.Core.Domain.Entities.EmployeeManagement.IEmployee;
-using IEmployer = Zennovik.Core.Domain.Entities.EmployeeManagement.IEmployer;
+using IEmployee = Zennovik.Core.Domain.IEmployee;
+using IEmployer = Zennovik.Core.Domain.IEmployer;
 using Zennovik.Core.Domain.Entities.AccreditationManagement;
-using IAdminister = Zennovik.Core.Domain.Entities.AccreditationManagement.IAdminister;
+using IAdminister = Zennovik.Core.Domain.IAdminister;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Interfaces;
 

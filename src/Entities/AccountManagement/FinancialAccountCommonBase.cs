@@ -53,7 +53,7 @@ namespace Zennovik.Core.Domain.Entities.AccountManagement
 
         public string? ImagePath { get; set; }
         public string? Icon { get; set; }
-        public InfographicType? Infographic { get; set; }
+        public InfographicType Infographic { get; set; }
         public Guid? PrivacyPolicyId { get; set; }
         public Guid? ProposerConsentId { get; set; }
         public Guid? ProposerId { get; set; }

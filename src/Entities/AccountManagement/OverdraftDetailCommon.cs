@@ -2,13 +2,13 @@ using Zennovik.Core.Domain.Interfaces;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using IStatus = Zennovik.Core.Domain.Entities.StateManagement.IStatus;
-using ICommStatus = Zennovik.Core.Domain.Entities.StateManagement.ICommStatus;
+using IStatus = Zennovik.Core.Domain.IStatus;
+using ICommStatus = Zennovik.Core.Domain.ICommStatus;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
-using IConsent = Zennovik.Core.Domain.Entities.CategoryManagement.IConsent;
+using IConsent = Zennovik.Core.Domain.IConsent;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
-using IEmployee = Zennovik.Core.Domain.Entities.EmployeeManagement.IEmployee;
-using IEmployer = Zennovik.Core.Domain.Entities.EmployeeManagement.IEmployer;
+using IEmployee = Zennovik.Core.Domain.IEmployee;
+using IEmployer = Zennovik.Core.Domain.IEmployer;
 
 namespace Zennovik.Core.Domain.Entities.AccountManagement
 {

@@ -7,6 +7,7 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Microsoft.AspNetCore.Identity;
+using Zennovik.Core.Domain.Enums;
 
 
 namespace Zennovik.Core.Domain.Entities.AccountManagement

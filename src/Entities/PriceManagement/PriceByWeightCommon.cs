@@ -9,7 +9,6 @@ using Zennovik.Core.Domain.Entities.SaleManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
-using RES = Zennovik.Core.Common.Resources.Resources;
 
 namespace Zennovik.Core.Domain.Entities.PriceManagement
 {

@@ -21,7 +21,7 @@ namespace Zennovik.Core.Domain.Entities.StockManagement;
 /// in each derived class, typed to suit that form.
 /// </summary>
 public abstract class BatchNumberCommonBase : MainSubCategoryBaseEntity, IBatchNumber,
-    ITransitRoute, IMassTransitRoute, IStockRotation, IStockKeepingUnit, ITransactionStatus, IScheduleDimension, 
+    ITransitRoute, IMassTransitRoute, Contracts.IStockRotation, IStockKeepingUnit, ITransactionStatus, IScheduleDimension, 
     IApprobationBase, IDataSynchronization, IUserBase, IEmployeeBase
 {
     /// <summary>

@@ -209,6 +209,19 @@ public abstract class StockCommonBase : MainSubCategoryBaseEntity, IStock,
 
     public int TotalPromiseToSupplyQty { get; set; } // [JCReport]Ordered Quantity | DAV[INV_DAV_QTY]Withheld(Stock Res.) bad debt
     public int TotalAvailableToSupplyQty { get; set; } // [JCReport]Delivered Quantity | DAV[INV_DAV_QTY_AVAIL]Available(Stock Res with 1,2)
+
+    /// <summary>
+    /// IStockTracker figures. They are stored apart from the Qty columns above, and nothing here keeps
+    /// the two sets equal.
+    /// </summary>
+    public int UnitQuantity { get; set; }
+    public int ComputedStockQuantity { get; set; }
+    public int UnavailableStockQuantity { get; set; }
+    public int TotalPTSStockQuantity { get; set; }
+    public int TotalATPStockQuantity { get; set; }
+    public int MinOrderQuantity { get; set; }
+    public int MinStockLevelQuantity { get; set; }
+    public int MaxStockLevelQuantity { get; set; }
 }
 
 public class StockCommon : StockCommonBase, IMainSubCategoryBaseEntity

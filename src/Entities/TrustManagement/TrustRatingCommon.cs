@@ -6,7 +6,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
-using Action = Zennovik.Core.Domain.Entities.StateManagement.Action;
 
 namespace Zennovik.Core.Domain.Entities.TrustManagement;
 
@@ -35,7 +34,7 @@ public abstract class TrustRatingCommonBase : MainSubCategoryBaseEntity, ITrustR
     public string? Icon { get; set; }
 
     // Infographic
-    public InfographicType? Infographic { get; set; }
+    public InfographicType Infographic { get; set; }
 
     // ServiceProviderConsentId
     public Guid? ServiceProviderConsentId { get; set; }
