@@ -7,7 +7,6 @@ using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Microsoft.AspNetCore.Identity;
-using Zennovik.Core.Domain.Enums;
 
 
 namespace Zennovik.Core.Domain.Entities.AccountManagement

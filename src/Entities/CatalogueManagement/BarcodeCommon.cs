@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.CatalogueManagement;
 

@@ -169,6 +169,15 @@ public abstract class PromotionCommonBase : MainSubCategoryBaseEntity, IPromotio
     public int? UnavailableStockQty { get; set; }
     public int TotalPromiseToSupplyQty { get; set; }
     public int TotalAvailableToSupplyQty { get; set; }
+    //* Stock Tracker: stored apart from the Stock Promise figures; nothing keeps the two sets equal
+    public int UnitQuantity { get; set; }
+    public int ComputedStockQuantity { get; set; }
+    public int UnavailableStockQuantity { get; set; }
+    public int TotalPTSStockQuantity { get; set; }
+    public int TotalATPStockQuantity { get; set; }
+    public int MinOrderQuantity { get; set; }
+    public int MinStockLevelQuantity { get; set; }
+    public int MaxStockLevelQuantity { get; set; }
 }
 
 //* Represents a partial view of the PromotionCommon entity used mainly for read operations
