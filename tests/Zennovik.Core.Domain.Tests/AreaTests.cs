@@ -11,6 +11,15 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("AccountManagement")]
+    [InlineData("CatalogueManagement")]
+    [InlineData("LeadManagement")]
+    [InlineData("MerchandiseManagement")]
+    [InlineData("PoolManagement")]
+    [InlineData("PriceManagement")]
+    [InlineData("PurchaseManagement")]
+    [InlineData("SaleManagement")]
+    [InlineData("SponsorManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
