@@ -11,6 +11,8 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("ProfileManagement")]
+    [InlineData("UiManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
