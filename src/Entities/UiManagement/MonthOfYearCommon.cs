@@ -65,7 +65,7 @@ namespace Zennovik.Core.Domain.Entities.UiManagement
 
         public Guid? CurrentCommStatusId { get; set; }
 
-        public Enums.Certification Certification { get; set; }
+        public Certification Certification { get; set; }
 
 
         /// <summary>

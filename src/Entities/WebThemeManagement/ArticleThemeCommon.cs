@@ -140,7 +140,7 @@ public abstract class ArticleThemeCommonBase : MainSubCategoryBaseEntity, IArtic
     /// <summary>
     /// Non-nullable enum, so an unset record holds the enum's zero value.
     /// </summary>
-    public Enums.Certification Certification { get; set; }
+    public Certification Certification { get; set; }
     public bool? IsRequisite { get; set; }
     public bool? IsApproved { get; set; }
     [DataType("timestamptz")]
