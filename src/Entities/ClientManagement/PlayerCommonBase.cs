@@ -98,7 +98,7 @@ public abstract class PlayerCommonBase : MainSubCategoryBaseEntity, IKey, IPlaye
     #region Time Attributes
 
     [DataType("timestamptz")]
-    public DateTime? StartDateTime { get; set; }
+    public DateTime StartDateTime { get; set; }
 
     [DataType("timestamptz")]
     public DateTime? EndDateTime { get; set; }
@@ -210,6 +210,8 @@ public abstract class PlayerCommonBase : MainSubCategoryBaseEntity, IKey, IPlaye
     public bool IsDownload { get; set; }
 
     public bool IsDeltaServe { get; set; }
+
+    public DateTime Timestamp { get; set; }
 
     #endregion
 

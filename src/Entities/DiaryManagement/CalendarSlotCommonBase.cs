@@ -52,6 +52,14 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public Guid? ObjectId { get; set; }
 
         public string? RoutingKey { set; get; }
+        public string? ExchangeName { set; get; }
+        public string? Headers { set; get; }
+        public string? MessageType { set; get; }
+        public int? Priority { set; get; }
+        public string? ReplyToQueue { set; get; }
+        public bool? IsPersisted { set; get; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { set; get; }
         /// <summary>
         /// PostgreSQL geometric types through Npgsql; these are plane points, not geographic
         /// coordinates.
@@ -60,8 +68,11 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public NpgsqlPoint? CurrentLocation { set; get; }
         public NpgsqlPoint? EndLocation { set; get; }
         public NpgsqlLSeg? Distance { set; get; }
+        [Column(TypeName = "jsonb")]
+        public string? Route { set; get; }
+        public Guid? GeoLocationId { set; get; }
         [DataType("timestamptz")]
-        public DateTime? StartDateTime { set; get; } 
+        public DateTime StartDateTime { set; get; } 
         [DataType("timestamptz")]
         public DateTime? EndDateTime { set; get; } 
         /// <summary>
@@ -140,6 +151,7 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public bool IsBroadcast {  set; get; }
         public bool IsDownload {  set; get; } = false;
         public bool IsDeltaServe { set; get; } = false;
+        public DateTime Timestamp { set; get; }
 
         /// <summary>
         /// Slots record creators and modifiers as users as well as employee and employer pairs;

@@ -8,7 +8,6 @@ using Zennovik.Core.Domain.Interfaces;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Models;
-using Lang = Zennovik.Core.Domain.Resources.LanguageResources;
 
 namespace Zennovik.Core.Domain.Entities.DiaryManagement;
 

@@ -9,7 +9,7 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
 	/// Shared shape of a calendar booking. Many fields match the job slot, but this type has no
 	/// client, contractor or link keys. It also adds leave, holiday, emergency and blocking flags.
 	/// </summary>
-	public abstract class ObjectCalendarBookingCommonBase : MainSubCategoryBaseEntity, IObjectCalendarBooking
+	public abstract partial class ObjectCalendarBookingCommonBase : MainSubCategoryBaseEntity, IObjectCalendarBooking
 	{
 		/// <summary>
 		/// The getter always returns 90207, and the setter is empty, so assigning ConsentKey has no
@@ -206,7 +206,7 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
 	/// The persisted booking. Each ForeignKey string must match an Id property on the base class.
 	/// SubCategoryId is inherited from MainSubCategoryBaseEntity.
 	/// </summary>
-	public class ObjectCalendarBookingCommon : ObjectCalendarBookingCommonBase, IMainSubCategoryBaseEntity
+	public partial class ObjectCalendarBookingCommon : ObjectCalendarBookingCommonBase, IMainSubCategoryBaseEntity
 	{
 		[ForeignKey("SubcategoryTypeId")] public ISubCategory? SubcategoryType { get; set; }
 		[ForeignKey("SubCategoryId")] public ISubCategory? SubCategory { get; set; }

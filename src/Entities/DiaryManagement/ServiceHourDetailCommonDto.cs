@@ -72,6 +72,14 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public Guid? ObjectConsentId { get; set; }
         public Guid? ObjectId { get; set; }
         public string? RoutingKey { get; set; }
+        public string? ExchangeName { get; set; }
+        public string? Headers { get; set; }
+        public string? MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string? ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
         /// <summary>
         /// Npgsql geometric types, so these columns are PostgreSQL point values; null means no
         /// position was recorded.
@@ -84,8 +92,11 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         /// to be worked out from its two ends.
         /// </summary>
         public NpgsqlLSeg? Distance { get; set; }
+        [Column(TypeName = "jsonb")]
+        public string? Route { get; set; }
+        public Guid? GeoLocationId { get; set; }
         [DataType("timestamptz")]
-        public DateTime? StartDateTime { get; set; }
+        public DateTime StartDateTime { get; set; }
         [DataType("timestamptz")]
         public DateTime? EndDateTime { get; set; }
         [DataType("timestamptz")]
@@ -154,6 +165,7 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public bool IsBroadcast { get; set; }
         public bool IsDownload { get; set; }
         public bool IsDeltaServe { get; set; }
+        public DateTime Timestamp { get; set; }
         public Guid? CreatedByUserId { get; set; }
         public Guid? ModifiedByUserId { get; set; }
         public Guid? CreatedByEmployeeId { get; set; }

@@ -71,6 +71,14 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public Guid? ObjectConsentId { get; set; }
         public Guid? ObjectId { get; set; }
         public string? RoutingKey { get; set; }
+        public string? ExchangeName { get; set; }
+        public string? Headers { get; set; }
+        public string? MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string? ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
         public NpgsqlPoint? StartLocation { get; set; }
         public NpgsqlPoint? CurrentLocation { get; set; }
         public NpgsqlPoint? EndLocation { get; set; }
@@ -78,12 +86,15 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         /// A PostgreSQL line segment, not a number; null means no segment was recorded.
         /// </summary>
         public NpgsqlLSeg? Distance { get; set; }
+        [Column(TypeName = "jsonb")]
+        public string? Route { get; set; }
+        public Guid? GeoLocationId { get; set; }
         /// <summary>
         /// DataType here is metadata only; the column type comes from the Npgsql mapping of
         /// DateTime unless something else configures it.
         /// </summary>
         [DataType("timestamptz")]
-        public DateTime? StartDateTime { get; set; }
+        public DateTime StartDateTime { get; set; }
         [DataType("timestamptz")]
         public DateTime? EndDateTime { get; set; }
         [DataType("timestamptz")]
@@ -142,6 +153,7 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public bool IsBroadcast { get; set; }
         public bool IsDownload { get; set; }
         public bool IsDeltaServe { get; set; }
+        public DateTime Timestamp { get; set; }
         public Guid? CreatedByEmployeeId { get; set; }
         public Guid? CreatedByEmployerId { get; set; }
         public Guid? ModifiedByEmployeeId { get; set; }

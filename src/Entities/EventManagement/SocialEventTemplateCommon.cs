@@ -8,7 +8,6 @@ using Zennovik.Core.Domain.Entities.StateManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.WizardManagement;
 using Zennovik.Core.Domain.Models;
-using ContractCommonModel = Zennovik.Core.Domain.Models.OrderManagement.ContractCommonModel;
 
 namespace Zennovik.Core.Domain.Entities.EventManagement;
 
@@ -24,10 +23,10 @@ public class SocialEventTemplateCommon : SocialEventTemplateCommonBase, IMainSub
     /// key name alone decides which column each follows.
     /// </summary>
     [ForeignKey("SubcategoryTypeId")]
-    public new Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory? SubcategoryType { get; set; }
+    public new Zennovik.Core.Domain.ISubCategory? SubcategoryType { get; set; }
 
     [ForeignKey("SubCategoryId")]
-    public new Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory? SubCategory { get; set; }
+    public new Zennovik.Core.Domain.ISubCategory? SubCategory { get; set; }
 
 
     [ForeignKey("PrivacyPolicyId")]

@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain.Entities.ProfessionManagement;
 /// Shared field set for skill details, inherited by the entity, its transfer form, its short form
 /// and its model, so a column added here appears in all four.
 /// </summary>
-public abstract class SkillDetailCommonBase : _Base.MainSubCategoryBaseEntity, ISkillDetail
+public abstract class SkillDetailCommonBase : MainSubCategoryBaseEntity, ISkillDetail
 {
     /// <summary>
     /// Fixed per type: the getter always returns 30306 and the setter discards any value, so
@@ -23,7 +23,7 @@ public abstract class SkillDetailCommonBase : _Base.MainSubCategoryBaseEntity, I
 
     public string? Icon { get; set; }
 
-    public Enums.InfographicType Infographic { get; set; }
+    public InfographicType Infographic { get; set; }
 
     public Guid? PrivacyPolicyId { get; set; }
 

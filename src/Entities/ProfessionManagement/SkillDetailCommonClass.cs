@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain.Entities.ProfessionManagement;
 /// Persisted skill detail entity. Each navigation names its key column in the base, so renaming a
 /// key property requires updating the matching string here.
 /// </summary>
-public class SkillDetailCommon : SkillDetailCommonBase, _Base.Interfaces.IMainSubCategoryBaseEntity
+public class SkillDetailCommon : SkillDetailCommonBase, IMainSubCategoryBaseEntity
 {
     [ForeignKey("SubcategoryTypeId")]
     public ISubCategory? SubcategoryType { get; set; }

@@ -53,6 +53,23 @@ namespace Zennovik.Core.Domain.Entities.WorldAtlas
 
         public Guid? ObjectId { get; set; }
 
+        public string? ExchangeName { get; set; }
+
+        public string? RoutingKey { get; set; }
+
+        public string? Headers { get; set; }
+
+        public string? MessageType { get; set; }
+
+        public int? Priority { get; set; }
+
+        public string? ReplyToQueue { get; set; }
+
+        public bool? IsPersisted { get; set; }
+
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
+
         public Guid? ParentCorrelationId { get; set; }
 
         public Guid? CorrelationId { get; set; }

@@ -60,6 +60,15 @@ namespace Zennovik.Core.Domain.Entities.WorldAtlas
 
         public Guid? ObjectConsentId { get; set; }
         public Guid? ObjectId { get; set; }
+        public string? ExchangeName { get; set; }
+        public string? RoutingKey { get; set; }
+        public string? Headers { get; set; }
+        public string? MessageType { get; set; }
+        public int? Priority { get; set; }
+        public string? ReplyToQueue { get; set; }
+        public bool? IsPersisted { get; set; }
+        [DataType("timestamptz")]
+        public DateTime? ExpirationTime { get; set; }
 
         /// <summary>
         /// ParentCorrelationId, CorrelationId and TrackingNumber are plain values with no
