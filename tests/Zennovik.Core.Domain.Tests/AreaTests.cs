@@ -11,6 +11,16 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("AccreditationManagement")]
+    [InlineData("AddressManagement")]
+    [InlineData("ClientManagement")]
+    [InlineData("CompanyManagement")]
+    [InlineData("DiaryManagement")]
+    [InlineData("EventManagement")]
+    [InlineData("PersonageManagement")]
+    [InlineData("ProfessionManagement")]
+    [InlineData("PropertyManagement")]
+    [InlineData("WorldAtlas")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
