@@ -63,7 +63,7 @@ namespace Zennovik.Core.Domain.Entities.MedicalTests
         public decimal CholesterolTotal { get; set; }
         public string ImagePath { get; set; }
         public string Icon { get; set; }
-        public Zennovik.Core.Domain.Entities.CategoryManagement.InfographicType Infographic { get; set; }
+        public InfographicType Infographic { get; set; }
         /// <summary>
         /// jsonb column; any non-null value must be valid JSON.
         /// </summary>

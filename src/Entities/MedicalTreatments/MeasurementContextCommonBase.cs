@@ -37,7 +37,7 @@ namespace Zennovik.Core.Domain.Entities.MedicalTreatments
 
         public string ImagePath { get; set; }
         public string Icon { get; set; }
-        public Zennovik.Core.Domain.Entities.CategoryManagement.InfographicType Infographic { get; set; }
+        public InfographicType Infographic { get; set; }
         /// <summary>
         /// Stored as a PostgreSQL jsonb column, so the string must hold valid JSON or the insert
         /// fails; null is still allowed because the property is not required.

@@ -41,7 +41,7 @@ namespace Zennovik.Core.Domain.Entities.MedicalTreatments
         public int XrayNo { get; set; }
         public string ImagePath { get; set; }
         public string Icon { get; set; }
-        public Zennovik.Core.Domain.Entities.CategoryManagement.InfographicType Infographic { get; set; }
+        public InfographicType Infographic { get; set; }
         [Column(TypeName = "jsonb")]
         public string AdministrativeData { get; set; }
         public System.Guid? PrivacyPolicyId { get; set; }

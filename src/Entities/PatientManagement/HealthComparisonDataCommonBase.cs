@@ -90,7 +90,7 @@ namespace Zennovik.Core.Domain.Entities.PatientManagement {
         /// </summary>
         [Display(Name = "图表")]
         [DataType("int4")]
-        public Zennovik.Core.Domain.Entities.CategoryManagement.InfographicType Infographic { get; set; } //:图表
+        public InfographicType Infographic { get; set; } //:图表
 
         /// <summary>
         /// PrivacyPolicy

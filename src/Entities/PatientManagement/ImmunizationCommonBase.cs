@@ -116,7 +116,7 @@ namespace Zennovik.Core.Domain.Entities.PatientManagement {
         /// </summary>
         [Display(Name = "图表")]
         [DataType("int4")]
-        public Zennovik.Core.Domain.Entities.CategoryManagement.InfographicType Infographic { get; set; } //:图表
+        public InfographicType Infographic { get; set; } //:图表
 
         /// <summary>
         /// 是否外协

@@ -48,7 +48,7 @@ public abstract class GameVenueFacilityCommonBase : MainSubCategoryBaseEntity, I
 
 	public string? Icon { get; set; }
 
-	public Zennovik.Core.Domain.Enums.InfographicType Infographic { get; set; }
+	public InfographicType Infographic { get; set; }
 
 	public Guid? PrivacyPolicyId { get; set; }
 
@@ -189,7 +189,7 @@ public abstract class GameVenueFacilityCommonBase : MainSubCategoryBaseEntity, I
 	/// Recurrence can be described either through Frequency and Interval or through CronExpression;
 	/// nothing in this type enforces consistency between them.
 	/// </summary>
-	public Zennovik.Core.Domain.Interfaces.SchedulingFrequency? Frequency { get; set; }
+	public SchedulingFrequency? Frequency { get; set; }
 
 	public string? CronExpression { get; set; }
 

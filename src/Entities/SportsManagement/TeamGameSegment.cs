@@ -41,7 +41,7 @@ public abstract class TeamGameSegmentCommonBase : MainSubCategoryBaseEntity, ITe
     public int OngoingSegmentTracking { get; set; }
     public string? ImagePath { get; set; }
     public string? Icon { get; set; }
-    public InfographicType? Infographic { get; set; }
+    public InfographicType Infographic { get; set; }
     public Guid? PrivacyPolicyId { get; set; }
     public Guid? ProposerConsentId { get; set; }
     public Guid? ProposerId { get; set; }

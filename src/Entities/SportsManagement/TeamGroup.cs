@@ -34,7 +34,7 @@ public abstract class TeamGroupCommonBase : MainSubCategoryBaseEntity, ITeamGrou
     public int MinAttendees { get; set; }
     public string? ImagePath { get; set; }
     public string? Icon { get; set; }
-    public InfographicType? Infographic { get; set; }
+    public InfographicType Infographic { get; set; }
     public Guid? PrivacyPolicyId { get; set; }
     public Guid? ProposerConsentId { get; set; }
     public Guid? ProposerId { get; set; }
