@@ -11,6 +11,11 @@ public class AreaTests
 
     [Theory]
     [InlineData("")]
+    [InlineData("MedicalTests")]
+    [InlineData("MedicalTreatments")]
+    [InlineData("MedicationManagement")]
+    [InlineData("PatientManagement")]
+    [InlineData("SportsManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
         var ns = area.Length == 0 ? "Zennovik.Core.Domain" : "Zennovik.Core.Domain.Entities." + area;
