@@ -39,7 +39,8 @@ namespace Zennovik.Core.Domain
         Weekly,
         FortNightly,
         Monthly,
-        Yearly
+        Yearly,
+        Adhoc
     }
 
     public enum NextNode
@@ -241,6 +242,13 @@ namespace Zennovik.Core.Domain
         October,
         November,
         December
+    }
+
+    /// <summary>
+    /// Dial number shown on a web page, theme, section or tab; the records only carry the value.
+    /// </summary>
+    public enum DialNumber
+    {
     }
 
 }
