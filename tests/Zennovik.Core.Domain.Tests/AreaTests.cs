@@ -17,6 +17,7 @@ public class AreaTests
     [InlineData("EmployeeManagement")]
     [InlineData("LingoManagement")]
     [InlineData("StateManagement")]
+    [InlineData("StatusManager")]
     [InlineData("UserManagement")]
     public void Area_records_construct_with_their_record_kind(string area)
     {
