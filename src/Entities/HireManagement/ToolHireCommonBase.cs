@@ -1,5 +1,6 @@
 using NpgsqlTypes;
 using Zennovik.Core.Domain.Enums;
+using ComponentModel = System.ComponentModel;
 
 namespace Zennovik.Core.Domain.Entities.HireManagement;
 

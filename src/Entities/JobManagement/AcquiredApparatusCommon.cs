@@ -185,14 +185,14 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
 	public class AcquiredApparatusCommon : AcquiredApparatusCommonBase, IMainSubCategoryBaseEntity
 	{
 		[ForeignKey("SubcategoryTypeId")]
-		public Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory SubcategoryType { get; set; }
+		public ISubCategory SubcategoryType { get; set; }
 
 		/// <summary>
 		/// SubCategoryId is not declared in this file, so it must come from
 		/// MainSubCategoryBaseEntity.
 		/// </summary>
 		[ForeignKey("SubCategoryId")]
-		public Zennovik.Core.Domain.Entities.CategoryManagement.ISubCategory SubCategory { get; set; }
+		public ISubCategory SubCategory { get; set; }
 
 		[ForeignKey("ApparatusConsentId")]
 		public IConsent ApparatusConsent { get; set; }
@@ -273,9 +273,9 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
 
 		public Zennovik.Core.Domain.Entities.CategoryManagement.ConsentCommonShortDto ApparatusConsent { get; set; }
 
-		public Zennovik.Core.Domain.Entities.BucketManager.LinkingKeyCommonShortDto LinkIn { get; set; }
+		public Zennovik.Core.Domain.Entities.CategoryManagement.LinkingKeyCommonShortDto LinkIn { get; set; }
 
-		public Zennovik.Core.Domain.Entities.BucketManager.LinkingKeyCommonShortDto LinkOut { get; set; }
+		public Zennovik.Core.Domain.Entities.CategoryManagement.LinkingKeyCommonShortDto LinkOut { get; set; }
 
 		public Zennovik.Core.Domain.Entities.UserManagement.PrivacyPolicyCommonShortDto PrivacyPolicy { get; set; }
 
