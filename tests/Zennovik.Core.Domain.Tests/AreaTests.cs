@@ -50,6 +50,7 @@ public class AreaTests
     [InlineData("SponsorManagement")]
     [InlineData("SportsManagement")]
     [InlineData("StateManagement")]
+    [InlineData("StatusManager")]
     [InlineData("TicketManagement")]
     [InlineData("TransportManagement")]
     [InlineData("TravelManagement")]
