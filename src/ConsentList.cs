@@ -2,13 +2,15 @@ namespace Zennovik.Core.Domain
 {
     /// <summary>
     /// Consent keys of the root records; each value is the fixed key of the record's twin under
-    /// Entities. ContactType and StatusDecisionType have no twin, so they take 0 and 1. Prefix and
-    /// ProjectSyncAccess key the CategoryManagement records of those names.
+    /// Entities. ContactType, StatusDecisionType, Prefix and ProjectSyncAccess have no twin with a
+    /// literal key, so they take 0 to 3.
     /// </summary>
     public enum ConsentList
     {
         ContactType,
         StatusDecisionType,
+        Prefix,
+        ProjectSyncAccess,
         Action = 29204,
         ActivityApparatus = 29211,
         ActivityException = 29206,
@@ -34,8 +36,6 @@ namespace Zennovik.Core.Domain
         Subcategory = 20728,
         User = 10700,
         UserExpertise = 30405,
-        Event = 29212,
-        Prefix = 20747,
-        ProjectSyncAccess = 20748
+        Event = 29212
     }
 }
