@@ -2,8 +2,8 @@ namespace Zennovik.Core.Domain
 {
     /// <summary>
     /// Consent keys of the root records; each value is the fixed key of the record's twin under
-    /// Entities. ContactType, StatusDecisionType, Prefix and ProjectSyncAccess have no twin with a
-    /// literal key, so they take 0 to 3.
+    /// Entities. ContactType, StatusDecisionType, Prefix, ProjectSyncAccess, UserDial and WeekOfYear
+    /// have no twin with a literal key, so they take 0 to 5.
     /// </summary>
     public enum ConsentList
     {
@@ -11,6 +11,8 @@ namespace Zennovik.Core.Domain
         StatusDecisionType,
         Prefix,
         ProjectSyncAccess,
+        UserDial,
+        WeekOfYear,
         Action = 29204,
         ActivityApparatus = 29211,
         ActivityException = 29206,

@@ -131,7 +131,8 @@ namespace Zennovik.Core.Domain
         Delayed,
         Stopover,
         PausedState,
-        Resumed
+        Resumed,
+        Original
     }
 
     public enum OnActivityCompletion

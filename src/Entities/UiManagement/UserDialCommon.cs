@@ -19,7 +19,7 @@ namespace Zennovik.Core.Domain.Entities.UiManagement
         /// Fixed per type. The setter drops any value, so a mapper or deserializer writing
         /// ConsentKey cannot change which consent definition a dial is checked against.
         /// </summary>
-        public override int ConsentKey { get { return (int)ConsentDefinitionKey.UserDial; } set { } }
+        public override int ConsentKey { get { return (int)ConsentList.UserDial; } set { } }
         public Guid? SubcategoryTypeId { get; set; }
         /// <summary>
         /// Null means not stated, which is kept apart from false. Code reading these flags has to
@@ -79,10 +79,10 @@ namespace Zennovik.Core.Domain.Entities.UiManagement
         public bool? IsSponsor { get; set; } = null;
         public bool? IsPublicBody { get; set; } = null;
         /// <summary>
-        /// New rows start in the Original state. It is stored as int, so the StateType numbers must
+        /// New rows start in the Original state. It is stored as int, so the StateCode numbers must
         /// not be renumbered once rows exist.
         /// </summary>
-        public int CurrentState { get; set; } = (int)StateType.Original;
+        public int CurrentState { get; set; } = (int)StateCode.Original;
         public Guid? CurrentStatusId { get; set; }
         public Guid? CurrentCommStatusId { get; set; }
         public Certification Certification { get; set; } = Certification.Raw;

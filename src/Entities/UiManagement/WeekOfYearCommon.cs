@@ -18,7 +18,7 @@ namespace Zennovik.Core.Domain.Entities.UiManagement
         /// <summary>
         /// Fixed to the WeekOfYear consent definition. Any value assigned is dropped.
         /// </summary>
-        public override int ConsentKey { get { return (int)ConsentDefinitionKey.WeekOfYear; } set { } }
+        public override int ConsentKey { get { return (int)ConsentList.WeekOfYear; } set { } }
         public Guid? SubcategoryTypeId { get; set; }
         [DataType("timestamptz")]
         public DateTime StartDateTime { get; set; }
@@ -63,7 +63,7 @@ namespace Zennovik.Core.Domain.Entities.UiManagement
         public Guid? EventId { get; set; }
         public Guid? ActivityId { get; set; }
         public Guid? ContractId { get; set; }
-        public int CurrentState { get; set; } = (int)StateType.Original;
+        public int CurrentState { get; set; } = (int)StateCode.Original;
         public Guid? CurrentStatusId { get; set; }
         public Guid? CurrentCommStatusId { get; set; }
         /// <summary>

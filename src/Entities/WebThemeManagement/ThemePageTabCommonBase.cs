@@ -83,7 +83,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
 
         public bool? IsUserDial { get; set; }
 
-        public DialNumber? DialNumber { get; set; }
+        public DialNumber DialNumber { get; set; }
 
         /// <summary>
         /// These members use new to hide same-named members of MainSubCategoryBaseEntity. Code that
