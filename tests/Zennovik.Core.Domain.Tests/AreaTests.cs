@@ -47,6 +47,7 @@ public class AreaTests
     [InlineData("PurchaseManagement")]
     [InlineData("QuartzManagement")]
     [InlineData("SaleManagement")]
+    [InlineData("ServiceManagement")]
     [InlineData("SponsorManagement")]
     [InlineData("SportsManagement")]
     [InlineData("StateManagement")]
