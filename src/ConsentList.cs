@@ -3,7 +3,8 @@ namespace Zennovik.Core.Domain
     /// <summary>
     /// Consent keys of the root records; each value is the fixed key of the record's twin under
     /// Entities. ContactType, StatusDecisionType, Prefix, ProjectSyncAccess, UserDial and WeekOfYear
-    /// have no twin with a literal key, so they take 0 to 5.
+    /// have no twin with a literal key, so they take 0 to 5; Review, appended last, has none either and
+    /// takes 6.
     /// </summary>
     public enum ConsentList
     {
@@ -38,6 +39,7 @@ namespace Zennovik.Core.Domain
         Subcategory = 20728,
         User = 10700,
         UserExpertise = 30405,
-        Event = 29212
+        Event = 29212,
+        Review = 6
     }
 }

@@ -132,7 +132,8 @@ namespace Zennovik.Core.Domain
         Stopover,
         PausedState,
         Resumed,
-        Original
+        Original,
+        Started
     }
 
     public enum OnActivityCompletion

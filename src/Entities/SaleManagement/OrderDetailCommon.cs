@@ -156,9 +156,9 @@ public abstract class OrderDetailCommonBase : MainSubCategoryBaseEntity, IOrderD
     public Guid? ContractId { get; set; }    
     /// <summary>
     /// The state is stored as a plain int, so any integer can be persisted. The default is the
-    /// numeric value of StateType.Started.
+    /// numeric value of StateCode.Started.
     /// </summary>
-    public int CurrentState { get; set; } = (int)StateType.Started;
+    public int CurrentState { get; set; } = (int)StateCode.Started;
     public Guid? CurrentStatusId { get; set; }
     public Guid? CurrentCommStatusId { get; set; }
     public bool? IsAccount { get; set; }

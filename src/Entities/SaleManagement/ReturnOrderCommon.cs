@@ -110,9 +110,9 @@ public abstract class ReturnOrderCommonBase : MainSubCategoryBaseEntity, IReturn
     public Guid? ActivityId { get; set; }
     public Guid? ContractId { get; set; }    
     /// <summary>
-    /// The state is stored as an int, and its default is the numeric value of StateType.Started.
+    /// The state is stored as an int, and its default is the numeric value of StateCode.Started.
     /// </summary>
-    public int CurrentState { get; set; } = (int)StateType.Started;
+    public int CurrentState { get; set; } = (int)StateCode.Started;
     public Guid? CurrentStatusId { get; set; }
     public Guid? CurrentCommStatusId { get; set; }    
     public Certification Certification { get; set; }

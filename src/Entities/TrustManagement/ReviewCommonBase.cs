@@ -17,7 +17,7 @@ namespace Zennovik.Core.Domain.Entities.TrustManagement
         /// <summary>
         /// Fixed to the Review consent definition. The setter ignores assigned values.
         /// </summary>
-        public override int ConsentKey { get { return (int)ConsentDefinitionKey.Review; } set { } }
+        public override int ConsentKey { get { return (int)ConsentList.Review; } set { } }
         public Guid? SubcategoryTypeId { get; set; }
         /// <summary>
         /// A plain id with no ForeignKey navigation declared in this file.
@@ -53,10 +53,10 @@ namespace Zennovik.Core.Domain.Entities.TrustManagement
         public Guid? ActivityId { get; set; }
         public Guid? ContractId { get; set; }
         /// <summary>
-        /// Starts as Original and is stored as int, so StateType numbers must stay fixed once rows
+        /// Starts as Original and is stored as int, so StateCode numbers must stay fixed once rows
         /// exist.
         /// </summary>
-        public int CurrentState { get; set; } = (int)StateType.Original;
+        public int CurrentState { get; set; } = (int)StateCode.Original;
         public Guid? CurrentStatusId { get; set; }
         public Guid? CurrentCommStatusId { get; set; }
         public Certification Certification { get; set; } = Certification.Raw;
