@@ -289,8 +289,8 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
 		public Zennovik.Core.Domain.Entities.CategoryManagement.SubCategoryCommonShortDto? SubCategory { get; set; }
 		public Zennovik.Core.Domain.Entities.CategoryManagement.ConsentCommonShortDto? ClientConsent { get; set; }
 		public Zennovik.Core.Domain.Entities.CategoryManagement.ConsentCommonShortDto? ContractorConsent { get; set; }
-		public Zennovik.Core.Domain.Entities.BucketManager.LinkingKeyCommonShortDto? LinkIn { get; set; }
-		public Zennovik.Core.Domain.Entities.BucketManager.LinkingKeyCommonShortDto? LinkOut { get; set; }
+		public Zennovik.Core.Domain.Entities.CategoryManagement.LinkingKeyCommonShortDto? LinkIn { get; set; }
+		public Zennovik.Core.Domain.Entities.CategoryManagement.LinkingKeyCommonShortDto? LinkOut { get; set; }
 		public Zennovik.Core.Domain.Entities.UserManagement.PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
 		public Zennovik.Core.Domain.Entities.CategoryManagement.ConsentCommonShortDto? ProposerConsent { get; set; }
 		public Zennovik.Core.Domain.Entities.CategoryManagement.ConsentCommonShortDto? TransactionConsent { get; set; }

@@ -356,11 +356,10 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
         public CountryCommonShortDto Country { get; set; }
         public WorkingShiftCommonShortDto ParentWorkingShift { get; set; }
         /// <summary>
-        /// Qualified with BucketManager because LinkingKeyCommonShortDto is not brought in by the
-        /// using directives.
+        /// Qualified with CategoryManagement, whose LinkingKeyCommonShortDto is the built copy.
         /// </summary>
-        public BucketManager.LinkingKeyCommonShortDto LinkIn { get; set; }
-        public BucketManager.LinkingKeyCommonShortDto LinkOut { get; set; }
+        public CategoryManagement.LinkingKeyCommonShortDto LinkIn { get; set; }
+        public CategoryManagement.LinkingKeyCommonShortDto LinkOut { get; set; }
         public PrivacyPolicyCommonShortDto PrivacyPolicy { get; set; }
         public ConsentCommonShortDto ProposerConsent { get; set; }
         public ConsentCommonShortDto TransactionConsent { get; set; }
