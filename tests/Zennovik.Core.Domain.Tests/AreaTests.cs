@@ -24,6 +24,7 @@ public class AreaTests
     [InlineData("CommunicationManagement")]
     [InlineData("CompanyManagement")]
     [InlineData("DiaryManagement")]
+    [InlineData("EducationManagement")]
     [InlineData("EmployeeManagement")]
     [InlineData("EventManagement")]
     [InlineData("FreightManagement")]
