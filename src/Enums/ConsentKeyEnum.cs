@@ -17,6 +17,8 @@ namespace Zennovik.Core.Domain.Enums
         Transport = 40016,
         TravelRoute = 60717,
         Banquet = 90403,
-        BanquetTable = 90404
+        BanquetTable = 90404,
+        BuiltAsset = 90405,
+        BuiltAssetAmenity = 90406
     }
 }

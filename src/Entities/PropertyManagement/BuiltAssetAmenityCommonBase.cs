@@ -25,7 +25,7 @@ namespace Zennovik.Core.Domain.Entities.PropertyManagement
         /// <summary>
         /// Overrides the ConsentKey property to use BuiltAssetAmenity Consent.
         /// </summary>
-        public override int ConsentKey { get => (int)EnConsentKey.BuiltAssetAmenity; set { } }
+        public override int ConsentKey { get => (int)ConsentKeyEnum.BuiltAssetAmenity; set { } }
         /// <summary>
         /// Represents the unique identifier for the subcategory type associated with the built asset amenity.
         /// </summary>

@@ -28,7 +28,7 @@ namespace Zennovik.Core.Domain.Entities.PropertyManagement
         /// <summary>
         /// Overrides the ConsentKey property to use BuiltAsset Consent.
         /// </summary>
-        public override int ConsentKey { get => (int)EnConsentKey.BuiltAsset; set { } }
+        public override int ConsentKey { get => (int)ConsentKeyEnum.BuiltAsset; set { } }
         /// <summary>
         /// The unique trait identifier for sub category level of the main category of the entity.
         /// </summary>
