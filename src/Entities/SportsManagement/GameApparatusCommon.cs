@@ -240,9 +240,9 @@ public class GameApparatusCommonDto : GameApparatusCommonBase
 
     public ConsentCommonShortDto ApparatusConsent { get; set; }
 
-    public BucketManager.LinkingKeyCommonShortDto LinkIn { get; set; }
+    public CategoryManagement.LinkingKeyCommonShortDto LinkIn { get; set; }
 
-    public BucketManager.LinkingKeyCommonShortDto LinkOut { get; set; }
+    public CategoryManagement.LinkingKeyCommonShortDto LinkOut { get; set; }
 
     public PrivacyPolicyCommonShortDto PrivacyPolicy { get; set; }
 

@@ -228,8 +228,8 @@ namespace Zennovik.Core.Domain.Entities.SportsManagement
     {
         public CategoryManagement.SubCategoryCommonShortDto? SubcategoryType { get; set; }
         public CategoryManagement.SubCategoryCommonShortDto? SubCategory { get; set; }
-        public BucketManager.LinkingKeyCommonShortDto? LinkIn { get; set; }
-        public BucketManager.LinkingKeyCommonShortDto? LinkOut { get; set; }
+        public CategoryManagement.LinkingKeyCommonShortDto? LinkIn { get; set; }
+        public CategoryManagement.LinkingKeyCommonShortDto? LinkOut { get; set; }
         public WorldAtlas.CountryCommonShortDto? Country { get; set; }
         public AgroManagement.SeasonCommonShortDto? Season { get; set; }
         public UserManagement.PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }

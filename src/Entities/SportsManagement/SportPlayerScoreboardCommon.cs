@@ -240,8 +240,8 @@ public class SportPlayerScoreboardCommonDto : SportPlayerScoreboardCommonBase
     public Entities.ClientManagement.AdvisorCommonShortDto? Referee { get; set; }
     public GamePlayerCommonShortDto? GamePlayer { get; set; }
     public Entities.CategoryManagement.UnitOfMeasurementCommonShortDto? UnitOfMeasurement { get; set; }
-    public Entities.BucketManager.LinkingKeyCommonShortDto? LinkIn { get; set; }
-    public Entities.BucketManager.LinkingKeyCommonShortDto? LinkOut { get; set; }
+    public Entities.CategoryManagement.LinkingKeyCommonShortDto? LinkIn { get; set; }
+    public Entities.CategoryManagement.LinkingKeyCommonShortDto? LinkOut { get; set; }
     public Entities.UserManagement.PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
     public Entities.CategoryManagement.ConsentCommonShortDto? ProposerConsent { get; set; }
     public Entities.CategoryManagement.ConsentCommonShortDto? TransactionConsent { get; set; }

@@ -315,8 +315,8 @@ public class SportVenueCommonDto : SportVenueCommonBase
 
     public Entities.CategoryManagement.ConsentCommonShortDto? VenueConsent { get; set; }
 
-    public Entities.BucketManager.LinkingKeyCommonShortDto? LinkIn { get; set; }
-    public Entities.BucketManager.LinkingKeyCommonShortDto? LinkOut { get; set; }
+    public Entities.CategoryManagement.LinkingKeyCommonShortDto? LinkIn { get; set; }
+    public Entities.CategoryManagement.LinkingKeyCommonShortDto? LinkOut { get; set; }
 
     public Entities.UserManagement.PrivacyPolicyCommonShortDto? PrivacyPolicy { get; set; }
 
