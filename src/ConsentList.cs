@@ -2,13 +2,17 @@ namespace Zennovik.Core.Domain
 {
     /// <summary>
     /// Consent keys of the root records; each value is the fixed key of the record's twin under
-    /// Entities. ContactType and StatusDecisionType have no twin, so they take 0 and 1. Prefix and
-    /// ProjectSyncAccess key the CategoryManagement records of those names.
+    /// Entities. ContactType, StatusDecisionType, Prefix, ProjectSyncAccess, UserDial and WeekOfYear
+    /// have no twin with a literal key, so they take 0 to 5.
     /// </summary>
     public enum ConsentList
     {
         ContactType,
         StatusDecisionType,
+        Prefix,
+        ProjectSyncAccess,
+        UserDial,
+        WeekOfYear,
         Action = 29204,
         ActivityApparatus = 29211,
         ActivityException = 29206,
@@ -34,8 +38,6 @@ namespace Zennovik.Core.Domain
         Subcategory = 20728,
         User = 10700,
         UserExpertise = 30405,
-        Event = 29212,
-        Prefix = 20747,
-        ProjectSyncAccess = 20748
+        Event = 29212
     }
 }
