@@ -21,6 +21,11 @@ public class BaseFieldTests
         Assert.Equal(user.SubCategoryId, asBase.SubCategoryId);
         Assert.Equal("n", asBase.Name);
         Assert.Equal(3, asBase.SeqNo);
+
+        var activity = new Zennovik.Core.Domain.Entities.StatusManager.Activity();
+        Assert.False(activity.IsRequisite);
+        Assert.False(activity.IsApproved);
+        Assert.False(activity.IsBroadcast || activity.IsDownload || activity.IsDeltaServe);
     }
 
     [Fact]
