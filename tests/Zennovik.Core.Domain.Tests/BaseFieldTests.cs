@@ -35,7 +35,7 @@ public class BaseFieldTests
         Assert.Equal(string.Empty, shortDto.Icon);
         Assert.Equal(Guid.Empty, shortDto.Id);
 
-        var dto = new ActionDto { SubCategoryId = Guid.NewGuid() };
+        var dto = new ContactDto { SubCategoryId = Guid.NewGuid() };
         Assert.Null(dto.Subcategory);
         Assert.NotNull(dto.SubCategoryId);
 

@@ -9,7 +9,7 @@ public class TransferShapeTests
     [Fact]
     public void Full_dto_round_trips_with_its_nested_dto()
     {
-        var dto = new ActionDto
+        var dto = new ContactDto
         {
             Id = Guid.NewGuid(),
             Name = "Approve",
@@ -19,7 +19,7 @@ public class TransferShapeTests
             Subcategory = new SubcategoryDto { Id = Guid.NewGuid(), Name = "Orders" }
         };
 
-        var back = JsonSerializer.Deserialize<ActionDto>(JsonSerializer.Serialize(dto))!;
+        var back = JsonSerializer.Deserialize<ContactDto>(JsonSerializer.Serialize(dto))!;
 
         Assert.Equal(dto.Id, back.Id);
         Assert.Equal("Approve order", back.Title);
