@@ -12,7 +12,7 @@ namespace Zennovik.Core.Domain
     /// approval fields and audit links for both employees and users.
     /// </summary>
     public class CommStatusDto
-         : CommStatusCommonDto, ICommStatus
+         : Entities.StateManagement.CommStatusCommonDto, ICommStatus
     {
         /// <summary>
         /// The consent key is fixed per type; the setter discards any assigned value, so

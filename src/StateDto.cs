@@ -12,7 +12,7 @@ namespace Zennovik.Core.Domain
     /// employee audit links; unlike Status it has no approval or user audit fields.
     /// </summary>
     public class StateDto
-         : StateCommonDto
+         : Entities.StateManagement.StateCommonDto
     {
         public int StateCode { get; set; }
 
