@@ -257,8 +257,8 @@ namespace Zennovik.Core.Domain.Entities.DiaryManagement
 		[ForeignKey("SubCategoryId")] public ISubCategory? SubCategory { get; set; }
 		[ForeignKey("ClientConsentId")] public IConsent? ClientConsent { get; set; }
 		[ForeignKey("ContractorConsentId")] public IConsent? ContractorConsent { get; set; }
-		[ForeignKey("LinkInId")] public Zennovik.Core.Domain.Entities.BucketManager.Interface.ILinkingKey? LinkIn { get; set; }
-		[ForeignKey("LinkOutId")] public Zennovik.Core.Domain.Entities.BucketManager.Interface.ILinkingKey? LinkOut { get; set; }
+		[ForeignKey("LinkInId")] public Zennovik.Core.Domain.ILinkingKey? LinkIn { get; set; }
+		[ForeignKey("LinkOutId")] public Zennovik.Core.Domain.ILinkingKey? LinkOut { get; set; }
 		[ForeignKey("PrivacyPolicyId")] public IPrivacyPolicy? PrivacyPolicy { get; set; }
 		[ForeignKey("ProposerConsentId")] public IConsent? ProposerConsent { get; set; }
 		[ForeignKey("TransactionConsentId")] public IConsent? TransactionConsent { get; set; }

@@ -5,7 +5,6 @@ using Zennovik.Core.Domain.Enums;
 using Zennovik.Core.Domain.Interfaces;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Models;
-using Zennovik.Core.Domain.Entities.UserManagement.Interface;
 using Zennovik.Core.Domain.Entities.StateManagement;
 
 namespace Zennovik.Core.Domain.Entities.EmployeeManagement

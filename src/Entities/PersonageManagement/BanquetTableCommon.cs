@@ -6,7 +6,6 @@ using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Attributes;
 using Zennovik.Core.Domain.Entities.UserManagement;
 using Zennovik.Core.Domain.Entities.StateManagement;
-using Zennovik.Core.Domain.Entities.UserManagement.Interface;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Newtonsoft.Json;
 using NpgsqlTypes;

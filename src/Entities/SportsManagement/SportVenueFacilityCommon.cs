@@ -234,9 +234,9 @@ public class SportVenueFacilityCommon : SportVenueFacilityCommonBase
     public IConsent? FacilityConsent { get; set; }
 
     [ForeignKey(nameof(LinkInId))]
-    public Entities.BucketManager.Interface.ILinkingKey? LinkIn { get; set; }
+    public ILinkingKey? LinkIn { get; set; }
     [ForeignKey(nameof(LinkOutId))]
-    public Entities.BucketManager.Interface.ILinkingKey? LinkOut { get; set; }
+    public ILinkingKey? LinkOut { get; set; }
 
     [ForeignKey(nameof(PrivacyPolicyId))]
     public IPrivacyPolicy? PrivacyPolicy { get; set; }

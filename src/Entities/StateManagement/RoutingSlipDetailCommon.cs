@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Entities.EmployeeManagement;
 using Zennovik.Core.Domain.Entities.UserManagement;
-using Zennovik.Core.Domain.Entities.UserManagement.Interface;
 using Zennovik.Core.Domain.Enums;
 
 namespace Zennovik.Core.Domain.Entities.StateManagement;

@@ -205,7 +205,7 @@ public class ArticleThemeCommon : ArticleThemeCommonBase, IMainSubCategoryBaseEn
     /// This is ArticleLinking to the Corresponding Table
     /// </summary>
     [ForeignKey("ArticleLinkingId")]
-    public Zennovik.Core.Domain.Entities.BucketManager.Interface.ILinkingKey? ArticleLinking { get; set; }
+    public Zennovik.Core.Domain.ILinkingKey? ArticleLinking { get; set; }
     /// <summary>
     /// This is PrivacyPolicy to the Corresponding Table
     /// </summary>
