@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain.Entities.ProjectManagement;
 /// Shared fields for sub-projects, inherited by the entity, the DTO, the short DTO and the model,
 /// so a field added here appears in all four.
 /// </summary>
-public abstract class SubProjectCommonBase : MainSubCategoryBaseEntity, ISubProject
+public abstract partial class SubProjectCommonBase : MainSubCategoryBaseEntity, ISubProject
 {
     /// <summary>
     /// The consent key is fixed per type; the setter drops any assigned value, so mapping or

@@ -15,7 +15,7 @@ namespace Zennovik.Core.Domain.Entities.SportsManagement
     /// Shared columns of a player sport segment, used alike by the entity, the transfer objects and
     /// the model.
     /// </summary>
-    public abstract class PlayerSportSegmentCommonBase : MainSubCategoryBaseEntity, IPlayerSportSegment
+    public abstract partial class PlayerSportSegmentCommonBase : MainSubCategoryBaseEntity, IPlayerSportSegment
     {
         /// <summary>
         /// The consent key is fixed to the sport segment chronicle; the empty setter drops any
