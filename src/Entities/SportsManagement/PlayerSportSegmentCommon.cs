@@ -22,8 +22,8 @@ namespace Zennovik.Core.Domain.Entities.SportsManagement
     public class PlayerSportSegmentCommon : PlayerSportSegmentCommonBase, IMainSubCategoryBaseEntity
     {
         /// <summary>
-        /// Points at SubCategoryTypeId, while the base declares SubcategoryTypeId with a lower-case
-        /// c; the two sibling entities use the lower-case spelling.
+        /// Points at SubCategoryTypeId, as the base declares it; the two sibling entities use the
+        /// lower-case spelling.
         /// </summary>
         [ForeignKey("SubCategoryTypeId")]
         public ISubCategory SubcategoryType { get; set; }
