@@ -1,5 +1,7 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
 using Zennovik.Core.Domain;
+using Zennovik.Core.Domain.Entities.CommunicationManagement;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -91,5 +93,16 @@ public class AreaTests
             fixedKeys++;
         }
         Assert.True(fixedKeys > 0, $"no record in {ns} fixes its consent key");
+    }
+
+    [Fact]
+    public void Meeting_contacts_are_keyed_by_the_meeting_id_properties()
+    {
+        var meeting = typeof(VirtualMeetingCommon);
+        foreach (var contact in new[] { nameof(VirtualMeetingCommon.VirtuaMeetingHostContact), nameof(VirtualMeetingCommon.VirtuaMeetingAttendeeContact) })
+        {
+            var key = meeting.GetProperty(contact)!.GetCustomAttribute<ForeignKeyAttribute>()!.Name;
+            Assert.True(meeting.GetProperty(key) != null, $"{contact} is keyed by {key}, which the meeting lacks");
+        }
     }
 }

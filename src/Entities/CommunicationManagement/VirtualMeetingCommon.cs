@@ -33,10 +33,8 @@ namespace Zennovik.Core.Domain.Entities.CommunicationManagement
         public Guid? GroupId { get; set; }
         public Guid? TeamId { get; set; }
         /// <summary>
-        /// The entity's foreign keys for the host and attendee contacts use the names
-        /// "VirtuaMeeting...Id" written as string literals, not nameof(...). These two properties
-        /// are spelled "VirtualMeeting...", so the names do not match, and renaming either side
-        /// will not be caught at compile time.
+        /// The entity's foreign keys for the host and attendee contacts name these two properties
+        /// through nameof(...), so renaming either side is caught at compile time.
         /// </summary>
         public Guid? VirtualMeetingHostContactId { get; set; }
         public Guid? VirtualMeetingAttendeeContactId { get; set; }
@@ -157,12 +155,11 @@ namespace Zennovik.Core.Domain.Entities.CommunicationManagement
         [ForeignKey(nameof(TeamId))]
         public ITeam? Team { get; set; }
         /// <summary>
-        /// This literal must name an existing property for the mapping to resolve, and it does not
-        /// match the "VirtualMeeting" spelling used on the base.
+        /// These keys name the "VirtualMeeting" id properties on the base through nameof(...).
         /// </summary>
-        [ForeignKey("VirtuaMeetingHostContactId")]
+        [ForeignKey(nameof(VirtualMeetingHostContactId))]
         public IContact? VirtuaMeetingHostContact { get; set; }
-        [ForeignKey("VirtuaMeetingAttendeeContactId")]
+        [ForeignKey(nameof(VirtualMeetingAttendeeContactId))]
         public IContact? VirtuaMeetingAttendeeContact { get; set; }
         [ForeignKey(nameof(OwnerConsentId))]
         public IConsent? OwnerConsent { get; set; }
