@@ -92,7 +92,7 @@ namespace Zennovik.Core.Domain.Entities.EmployeeManagement
         /// <summary>
         /// Gets or sets the ParentCorrelationId
         /// </summary>
-        [Column(TypeName = "jsonb")]
+        [Column(TypeName = "uuid")]
         public Guid? ParentCorrelationId { get; set; }
         /// <summary>
         /// Gets or sets the Correlation Id
