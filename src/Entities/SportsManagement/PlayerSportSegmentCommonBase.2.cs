@@ -42,15 +42,14 @@ namespace Zennovik.Core.Domain.Entities.SportsManagement
         public DateTime? EndDate { get; set; }
 
         /// <summary>
-        /// These TimeSpan columns are declared as timestamptz; a time-of-day value does not map
-        /// directly to that column type.
+        /// These TimeSpan columns are declared as time, which holds a time-of-day value.
         /// </summary>
         [DataType(DataType.Time), Display(Name = "Opening Time")]
-        [Column(TypeName = "timestamptz")]
+        [Column(TypeName = "time")]
         public TimeSpan? OpeningTime { get; set; }
 
         [DataType(DataType.Time), Display(Name = "Closing Time")]
-        [Column(TypeName = "timestamptz")]
+        [Column(TypeName = "time")]
         public TimeSpan? ClosingTime { get; set; }
 
         #endregion PlayerSportSegmentCommon
