@@ -77,7 +77,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public Consent ProposerConsent {get; set;}
 
         [ForeignKey(nameof(StateId))]
-        public IState State{get; set;}
+        public State State{get; set;}
 
         [ForeignKey(nameof(ObjectConsentId))]
         public Consent ObjectConsent {get; set;}
