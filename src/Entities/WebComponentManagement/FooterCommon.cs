@@ -57,9 +57,9 @@ namespace Zennovik.Core.Domain.Entities.WebComponentManagement
         public int? ViewportMinSize{ get; set; }
         public int? ViewportMaxSize{ get; set; }
         /// <summary>
-        /// Database generated, so a count set in code is not sent on insert.
+        /// Set in code and sent on insert, so a new footer starts at zero views.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public bool? IsFootBar { get; set; }
         public string HtmlCSS{ get; set; }
@@ -116,7 +116,7 @@ namespace Zennovik.Core.Domain.Entities.WebComponentManagement
         public Guid? ApprovedByEmployeeId { get; set; }
         public Guid? ApprovedByEmployerId { get; set; }
         /// <summary>
-        /// Version and SyncId come from the database on insert, like ViewsCount.
+        /// Version and SyncId come from the database on insert.
         /// </summary>
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int Version { get; set; }
