@@ -94,7 +94,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         /// <summary>
         /// Views Count
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         /// <summary>
