@@ -93,7 +93,7 @@ public abstract class PortfolioThemeCommonBase : MainSubCategoryBaseEntity, IPor
     /// After viewing certain no of times, this portfolio shall lose its priority and 
     /// alternate recommended theme as per consent and priority shall be shown.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; } = 0;
 
     /// <summary>
