@@ -61,10 +61,10 @@ public abstract class ThemeFrameCommonBase : MainSubCategoryBaseEntity, IThemeFr
     #region Set View
 
     /// <summary>
-    /// Marked as database generated, so Entity Framework does not send a value on insert and reads
-    /// the stored one back; setting it on a new instance has no effect on the row.
+    /// Not database generated, so Entity Framework sends the instance value on insert; a new
+    /// instance starts at zero views.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
 
     #endregion
