@@ -86,9 +86,9 @@ public abstract class ThemeHeaderCommonBase : MainSubCategoryBaseEntity, IThemeH
     #region Set View
 
     /// <summary>
-    /// Database generated: values assigned in code are not sent on insert.
+    /// Not database generated: the value assigned in code is sent on insert, starting at zero.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
 
     #endregion
