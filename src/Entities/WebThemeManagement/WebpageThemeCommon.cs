@@ -66,7 +66,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         public int? ViewportMaxSize    { get; set; }
 
         //View
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int Version { get; set; }
         /// <summary>
-        /// Version, SyncId and ViewsCount are all marked identity. EF Core leaves them out of the
+        /// Version and SyncId are both marked identity. EF Core leaves them out of the
         /// insert and reads back the value the database generates, so values set in code before the
         /// first save are ignored.
         /// </summary>
