@@ -60,7 +60,7 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         /// Monotonically increasing counter of the number of times the current page
         /// has been dispatched for view by a customer on the Zennovik application.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public string Contents { get; set; }
         public int? ContentsLingoKey { get; set; }
