@@ -59,7 +59,7 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         /// Monotonically increasing counter of the number of times the current page
         /// has been dispatched for view by a customer on the Zennovik application.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         /// <summary>
         /// Report backend for HTML page to be used in drafting an article.
