@@ -41,10 +41,10 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         public int? ViewportMinSize { get; set; }
         public int? ViewportMaxSize { get; set; }
         /// <summary>
-        /// Marked as store-generated identity, so EF Core leaves it out of inserts and reads the
-        /// value back; a count set in code is not written on insert.
+        /// Not store-generated, so EF Core writes the value set in code on insert; a new row
+        /// starts at zero.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public string? HtmlCSS { get; set; }
         public string? HtmlJson { get; set; }
@@ -102,7 +102,7 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         public Guid? ApprovedByEmployeeId { get; set; }
         public Guid? ApprovedByEmployerId { get; set; }
         /// <summary>
-        /// Store-generated like ViewsCount, so the database and not the caller decides the version
+        /// Store-generated, so the database and not the caller decides the version
         /// number.
         /// </summary>
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
