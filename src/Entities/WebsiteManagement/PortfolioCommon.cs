@@ -39,10 +39,10 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         public int? ViewportMinSize { get; set; }
         public int? ViewportMaxSize { get; set; }
         /// <summary>
-        /// Store-generated identity: EF Core omits this column on insert and takes the database
-        /// value, so a count set beforehand is discarded.
+        /// Not store-generated: EF Core writes the value set on the entity, so a new row starts
+        /// at 0 unless a count is set beforehand.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public string? HtmlCSS { get; set; }
         public string? HtmlJson { get; set; }
