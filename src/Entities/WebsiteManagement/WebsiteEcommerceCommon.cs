@@ -114,7 +114,7 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         /// <summary>
         /// Gets or sets the number of times a website has been viewed.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         /// <summary>
