@@ -154,7 +154,7 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         /// <summary>
         /// Gets or sets the number of times the website has been viewed.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         /// <summary>
