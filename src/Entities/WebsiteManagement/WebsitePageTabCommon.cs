@@ -59,9 +59,9 @@ public abstract class WebsitePageTabCommonBase : MainSubCategoryBaseEntity, IWeb
     public int? ViewportMaxSize { get; set; }
     #endregion
     /// <summary>
-    /// Generated on add. A value left at 0 is filled by the database on insert.
+    /// Not generated on add. A value left at 0 is stored as 0 on insert.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
 
     #region Website properties
@@ -158,7 +158,7 @@ public abstract class WebsitePageTabCommonBase : MainSubCategoryBaseEntity, IWeb
 
     #region Sync Section
     /// <summary>
-    /// Version and SyncId are generated on add, like ViewsCount.
+    /// Version and SyncId are generated on add.
     /// </summary>
     [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
     public int Version { get; set; }
