@@ -11,9 +11,9 @@ namespace Zennovik.Core.Domain.Services.Google.Models
         Completed,
         NoTranslationFound,
         /// <summary>
-        /// Faulted is set explicitly to 4, the same value as NoTranslationFound, so the two compare
-        /// equal and are stored alike.
+        /// Faulted follows NoTranslationFound with its own value, so the two compare
+        /// and are stored as distinct statuses.
         /// </summary>
-        Faulted = 4
+        Faulted
     }
 }
