@@ -79,12 +79,8 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         [ForeignKey(nameof(ProposerConsentId))]
         public Consent ProposerConsent { get; set; }
 
-        /// <summary>
-        /// The navigation is typed as an interface, so the model configuration must map it to a
-        /// concrete type for this foreign key to resolve.
-        /// </summary>
         [ForeignKey(nameof(StateId))]
-        public IState State { get; set; }
+        public State State { get; set; }
 
         [ForeignKey(nameof(ActionId))]
         public StatusManager.Action Action { get; set; }
