@@ -388,14 +388,11 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         [ForeignKey("ContractId")]
         public Contract Contract { get; set; }
 
-        /// <summary>
-        /// These navigations are typed as the IEmployee interface.
-        /// </summary>
         [ForeignKey("CreatedByEmployeeId")]
-        public IEmployee CreatedByEmployee { get; set; }
+        public Employee CreatedByEmployee { get; set; }
 
         [ForeignKey("ModifiedByEmployeeId")]
-        public IEmployee ModifiedByEmployee { get; set; }
+        public Employee ModifiedByEmployee { get; set; }
 
         #endregion FKs
     }
