@@ -154,27 +154,23 @@ namespace Zennovik.Core.Domain.Entities
         [ForeignKey("ObjectConsentId")]
         public Consent ObjectConsent { get; set; }
 
-        /// <summary>
-        /// These navigations are typed as interfaces, so the model configuration must map them to
-        /// concrete entity types.
-        /// </summary>
         [ForeignKey("CurrentStateId")]
-        public IState CurrentState { get; set; }
+        public State CurrentState { get; set; }
 
         [ForeignKey("TransitionToStateId")]
-        public IState TransitionToState { get; set; }
+        public State TransitionToState { get; set; }
 
         [ForeignKey("CurrentStatusId")]
-        public IStatus CurrentStatus { get; set; }
+        public Status CurrentStatus { get; set; }
 
         [ForeignKey("TransitionToStatusId")]
-        public IStatus TransitionToStatus { get; set; }
+        public Status TransitionToStatus { get; set; }
 
         [ForeignKey("CurrentCommStatusId")]
-        public ICommStatus CurrentCommStatus { get; set; }
+        public CommStatus CurrentCommStatus { get; set; }
 
         [ForeignKey("TransitionToCommStatusId")]
-        public ICommStatus TransitionToCommStatus { get; set; }
+        public CommStatus TransitionToCommStatus { get; set; }
 
         [ForeignKey("CreatedByUserId")]
         public User CreatedByUser { get; set; }
@@ -183,10 +179,10 @@ namespace Zennovik.Core.Domain.Entities
         public User ModifiedByUser { get; set; }
 
         [ForeignKey("CreatedByEmployeeId")]
-        public IEmployee CreatedByEmployee { get; set; }
+        public Employee CreatedByEmployee { get; set; }
 
         [ForeignKey("ModifiedByEmployeeId")]
-        public IEmployee ModifiedByEmployee { get; set; }
+        public Employee ModifiedByEmployee { get; set; }
 
         [ForeignKey("LinkInId")]
         public LinkingKey LinkIn { get; set; }
