@@ -40,10 +40,10 @@ public abstract class NavigationBarCommonBase : MainSubCategoryBaseEntity, INavi
     public int? ViewportMinSize { get; set; }
     public int? ViewportMaxSize { get; set; }
     /// <summary>
-    /// Marked as database-generated on insert, so a value set in code before saving is not what
-    /// ends up stored.
+    /// Not database-generated, so the value set in code, zero for a new record, is what ends up
+    /// stored.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
     public string? HtmlCSS { get; set; }
     public string? HtmlJson { get; set; }
