@@ -52,10 +52,10 @@ public abstract class SidebarCommonBase : MainSubCategoryBaseEntity, ISidebar, I
     public int? ViewportMinSize { get; set; }
     public int? ViewportMaxSize { get; set; }
     /// <summary>
-    /// Marked as database-generated on insert, so EF Core sends no value for it when the row is
-    /// added.
+    /// Not database-generated, so EF Core sends the value held by code, starting at zero, when the
+    /// row is added.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
     /// <summary>
     /// Left and right menu are separate nullable flags; nothing here stops both being true at once.
