@@ -41,10 +41,10 @@ namespace Zennovik.Core.Domain.Entities.WebComponentManagement
         public int? ViewportMinSize { get; set; }
         public int? ViewportMaxSize { get; set; }
         /// <summary>
-        /// Marked as store-generated on insert, so a value set in code before insert is not the one
-        /// persisted.
+        /// Not store-generated, so the value set in code, zero for a new record, is the one
+        /// persisted on insert.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         /// <summary>
         /// Raw bytes for the component's object; SizeLimit is nullable and nothing in this type
