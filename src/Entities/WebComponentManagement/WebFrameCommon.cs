@@ -44,9 +44,9 @@ namespace Zennovik.Core.Domain.Entities.WebComponentManagement
         public int? ViewportMinSize { get; set; }
         public int? ViewportMaxSize { get; set; }
         /// <summary>
-        /// Store-generated on insert, so a count set in code is not what gets saved.
+        /// Not store-generated, so the count set in code, zero for a new frame, is what gets saved.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public string HtmlCSS { get; set; }
         public string HtmlJson { get; set; }
