@@ -80,10 +80,10 @@ namespace Zennovik.Core.Domain.Entities.WebComponentManagement
         public int? ViewportMaxSize { get; set; }
 
         /// <summary>
-        /// ViewsCount is marked as database generated on insert, so a value set in code is not
+        /// ViewsCount is not database generated, so the value set in code, zero by default, is
         /// written when the row is created.
         /// </summary>
-        [DatabaseGeneratedAttribute(DatabaseGeneratedOption.Identity)]
+        [DatabaseGeneratedAttribute(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public bool? IsNavBar { get; set; }        
         #endregion Common Fields
