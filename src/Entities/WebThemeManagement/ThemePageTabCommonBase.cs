@@ -49,10 +49,10 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         public int? ViewportMaxSize { get; set; }
 
         /// <summary>
-        /// ViewsCount is marked as database-generated identity, so EF Core does not send a value
-        /// set in code on insert.
+        /// ViewsCount is not database-generated, so EF Core sends the value set in code, zero by
+        /// default, on insert.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         public string? HtmlCSS { get; set; }
