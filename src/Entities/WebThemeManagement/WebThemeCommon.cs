@@ -60,7 +60,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         public int? ViewportMaxSize    { get; set; }
 
         //View
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int Version { get; set; }
         /// <summary>
-        /// Version, SyncId and ViewsCount are identity columns. Values assigned before the first
+        /// Version and SyncId are identity columns. Values assigned before the first
         /// insert are ignored and replaced with the generated ones.
         /// </summary>
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
