@@ -86,7 +86,7 @@ public abstract class ThemeComponentCommonBase : MainSubCategoryBaseEntity, IThe
     /// After viewing certain no of times, this component shall lose its priority and 
     /// alternate recommended theme as per consent and priority shall be shown.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; } = 0;
 
     /// <summary>
