@@ -37,10 +37,10 @@ public abstract class ThemeSidebarCommonBase : MainSubCategoryBaseEntity, ITheme
         public int?  ViewportMinSize { get; set; }
         public int?  ViewportMaxSize { get; set; }
         /// <summary>
-        /// Marked as database-generated identity, so the value is produced by the database on
-        /// insert and any value set in code before saving is not what gets stored.
+        /// Not database-generated, so the value set in code before saving, zero by default, is what
+        /// gets stored on insert.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int  ViewsCount { get; set; }
         public bool?  IsLeftMenu { get; set; }
         public bool?  IsRightMenu { get; set; }
