@@ -66,9 +66,9 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         public int? ViewportMaxSize { get; set; }
 
         /// <summary>
-        /// ViewsCount is database-generated identity, so a value set in code is not sent on insert.
+        /// ViewsCount is not database-generated, so the value set in code is sent on insert.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         public string? HtmlCSS { get; set; }
