@@ -57,10 +57,10 @@ public abstract class ThemeFooterCommonBase : MainSubCategoryBaseEntity, IThemeF
     public int? ViewportMinSize { get; set; }
     public int? ViewportMaxSize { get; set; }
     /// <summary>
-    /// Marked as database-generated, so EF Core reads this from the database on insert and ignores
-    /// a value set in code.
+    /// Not database-generated, so EF Core writes the value set in code on insert, zero for a new
+    /// record.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
     
     public bool? IsFootBar { get; set; }
