@@ -31,9 +31,9 @@ public abstract class WebFrameCommonBase : MainSubCategoryBaseEntity, IWebFrame 
     [Column(TypeName = "jsonb")]
     public string WebsiteBaseFrame { get; set; } = default!;
     /// <summary>
-    /// Marked as database generated, so a value written here on insert is not the stored one.
+    /// Not database generated, so a value written here on insert is the stored one.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
 	public int ViewsCount { get; set; }
     /// <summary>
     /// Also jsonb despite the name, so the content must be valid JSON when it is saved.
