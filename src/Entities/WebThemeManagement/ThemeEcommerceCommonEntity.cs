@@ -51,10 +51,10 @@ public abstract class ThemeEcommerceCommonBase : MainSubCategoryBaseEntity, IThe
     public int? ViewportMaxSize { get; set; }
     
     /// <summary>
-    /// Marked as database-generated, so EF Core leaves this out of inserts and reads back what the
-    /// database produced; values set in code are not saved on insert.
+    /// Not database-generated, so EF Core writes the value set in code on insert; a new record
+    /// starts at zero.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
     
     public bool? IsLeftMenu { get; set; }
@@ -123,7 +123,7 @@ public abstract class ThemeEcommerceCommonBase : MainSubCategoryBaseEntity, IThe
     public Guid? ApprovedByEmployerId { get; set; }
     
     /// <summary>
-    /// Version and SyncId are database-generated like ViewsCount, so values set in code are not
+    /// Version and SyncId are database-generated, so values set in code are not
     /// written on insert.
     /// </summary>
     [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
