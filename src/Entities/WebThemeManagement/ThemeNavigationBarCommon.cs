@@ -44,10 +44,10 @@ public abstract class ThemeNavigationBarCommonBase : MainSubCategoryBaseEntity, 
     public int? ViewportMinSize { get; set; }
     public int? ViewportMaxSize { get; set; }
     /// <summary>
-    /// ViewsCount is marked as database-generated identity, so a value set in code is not the one
+    /// ViewsCount is not database-generated, so the value set in code, zero by default, is the one
     /// that ends up stored.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
     /// <summary>
     /// Unlike HTML pages, a navigation bar has no Model, Bindings or NormalizedKeywords columns, so
