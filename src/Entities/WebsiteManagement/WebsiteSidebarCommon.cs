@@ -47,9 +47,9 @@ public abstract class WebsiteSidebarCommonBase : MainSubCategoryBaseEntity, IWeb
     public int? ViewportMinSize { get; set; }
     public int? ViewportMaxSize { get; set; }
     /// <summary>
-    /// Store-generated on insert. Values set in code before the first save are not written.
+    /// Not store-generated. The value set in code, zero by default, is written on insert.
     /// </summary>
-    [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
     public int ViewsCount { get; set; }
     public bool? IsLeftMenu { get; set; }
     public bool? IsRightMenu { get; set; }
