@@ -131,7 +131,7 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         /// <summary>
         /// Gets or sets the unique number of views for the website.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         /// <summary>
