@@ -48,10 +48,10 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         public int? ViewportMinSize { get; set; }
         public int? ViewportMaxSize { get; set; }
         /// <summary>
-        /// Marked as generated on insert, so EF Core reads the value back from the database and
-        /// does not send the one set here when adding a row.
+        /// Not generated on insert, so EF Core sends the value set here, zero by default, when
+        /// adding a row.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
         public string? HtmlCSS { get; set; }
         public string? HtmlJson { get; set; }
