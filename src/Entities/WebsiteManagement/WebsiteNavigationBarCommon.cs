@@ -61,10 +61,10 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         public int? ViewportMaxSize { get; set; }
 
         /// <summary>
-        /// With DatabaseGenerated Identity, EF Core reads ViewsCount from the database on insert,
-        /// so any value set in code before the first save is ignored.
+        /// With DatabaseGenerated None, EF Core writes the ViewsCount set in code on insert, so a
+        /// new row starts at zero.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         public string? HtmlCSS { get; set; }
