@@ -66,10 +66,10 @@ namespace Zennovik.Core.Domain.Entities.WebsiteManagement
         public int? ViewportMaxSize { get; set; }
 
         /// <summary>
-        /// With DatabaseGenerated Identity, EF Core reads ViewsCount from the database on insert
-        /// and does not send a value, so a count set in code before the first save is ignored.
+        /// With DatabaseGenerated None, EF Core sends the ViewsCount set in code on insert, so a
+        /// new row starts at zero.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int ViewsCount { get; set; }
 
         public string? Model { get; set; }
