@@ -31,7 +31,7 @@ public abstract class WebpageCommonBase : MainSubCategoryBaseEntity, IWebpage
         public NpgsqlTsVector?  NormalizedKeywords { get; set; }
         public int?  MetaKeywordsLingoKey { get; set; }
         /// <summary>
-        /// Unlike the sidebar, ViewsCount here is not database-generated, so code must set and
+        /// ViewsCount here is not database-generated, so code must set and
         /// increment it itself.
         /// </summary>
         public int  ViewsCount { get; set; }
