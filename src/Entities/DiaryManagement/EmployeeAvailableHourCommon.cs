@@ -142,7 +142,7 @@ public abstract class EmployeeAvailableHourCommonBase : MainSubCategoryBaseEntit
     [Column(TypeName = "jsonb")]
     public string ExtendedData { get; set; }
 
-    #region Massstransit RouteTracker fields
+    #region MassTransit RouteTracker fields
 
     /// <summary>
     /// Message routing data kept with the row; Headers is plain text, so any structure inside it is

@@ -105,7 +105,7 @@ public abstract class EmployeeCalendarBookingCommonBase : MainSubCategoryBaseEnt
     [Column(TypeName = "jsonb")]
     public string ExtendedData { get; set; }
 
-    #region Massstransit RouteTracker fields
+    #region MassTransit RouteTracker fields
 
     public string ExchangeName { get; set; }
     public string RoutingKey { get; set; }

@@ -512,7 +512,7 @@ namespace Zennovik.Core.Domain.Entities.FreightManagement
         public SchedulingFrequency? Frequency { get; set; }
 
         /// <summary>
-        /// Optional. I.e. CTRON Expression
+        /// Optional. I.e. CRON Expression
         /// </summary>
         public string? CronExpression { get; set; }
 
