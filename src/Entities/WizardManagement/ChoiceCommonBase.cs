@@ -155,7 +155,7 @@ namespace Zennovik.Core.Domain.Entities.WizardManagement
         public bool? IsService { get; set; }
         public bool? IsProduct { get; set; }
         // The Certification of a Material refers to the broad (typically international) declaration of the physical and chemical properties of the product.
-        public Certification Certification { get; set; } = 0;
+        public Certification Certification { get; set; } = Certification.None;
 
         // The House or Country can deem something a Requisite or Compulsory
         public bool? IsRequisite { get; set; }

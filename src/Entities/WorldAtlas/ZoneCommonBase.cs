@@ -189,7 +189,7 @@ namespace Zennovik.Core.Domain.Entities.WorldAtlas
 
         // APAG
 
-        public Certification Certification { get; set; } = 0;
+        public Certification Certification { get; set; } = Certification.None;
 
         // The House or Country can deem something a Requisite or Compulsory
         public bool? IsRequisite { get; set; }
