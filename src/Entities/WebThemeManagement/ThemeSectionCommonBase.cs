@@ -119,7 +119,7 @@ namespace Zennovik.Core.Domain.Entities.WebThemeManagement
         [Column(TypeName = "jsonb")]
         public new string? ExtendedData { get; set; }
 
-        // 基于MassTransit的异步通讯（可发可收，即有MaasTransit的WebAPI用于通讯）
+        // 基于MassTransit的异步通讯（可发可收，即有MassTransit的WebAPI用于通讯）
         // 当消息服务为RabbitMQ时，以下两个为必须配置，当为AzureSB时，以下两个也是可配置，不对Azure是强制的
         public new string? ExchangeName { get; set; }
         public new string? RoutingKey { get; set; }

@@ -74,7 +74,7 @@ public abstract class WizardCommonBase : MainSubCategoryBaseEntity, IWizard
     ///MassTransit.ActiveMqTransport.Contexts.JmsOutboundMessage for ActiveMQ (JMS) message.
     ///MassTransit.GrpcTransport.Contexts.GrpcMessage for a gRPC message..
     ///MassTransit.Internals.Tasks.Contexts.InMemoryTaskMessage for a message consumed from a Quartz.NET job.
-    ///MassTransit.KafkaIntegration.KafkaMessage for an Apache Kakfa message.
+    ///MassTransit.KafkaIntegration.KafkaMessage for an Apache Kafka message.
     ///MassTransit.RedisIntegration.RedisFutureMessage for a Redis future message.
     ///MassTransit.RedisIntegration.RedisMessage for a Redis message.
     ///MassTransit.Transformation.MemoryStreams.MemoryStreamMessage for a memory stream message..
