@@ -8,6 +8,6 @@ namespace Zennovik.Core.Domain
     public class ActivityApparatusShortDto
         : MainSubcategoryBaseShortDto
     {
-        public override int ConsentKey { get => 29211; set { } }
+        public override int ConsentKey { get => (int)ConsentList.ActivityApparatus; set { } }
     }
 }

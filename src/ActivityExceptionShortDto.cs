@@ -8,6 +8,6 @@ namespace Zennovik.Core.Domain
     public class ActivityExceptionShortDto
         : MainSubcategoryBaseShortDto
     {
-        public override int ConsentKey { get => 29206; set { } }
+        public override int ConsentKey { get => (int)ConsentList.ActivityException; set { } }
     }
 }

@@ -18,7 +18,7 @@ namespace Zennovik.Core.Domain
         /// The consent key is fixed per type; the setter discards any assigned value, so
         /// deserializing or mapping never changes it.
         /// </summary>
-        public override int ConsentKey { get => 29203; set { } }
+        public override int ConsentKey { get => (int)ConsentList.CommStatus; set { } }
 
         public int CommStatusCode { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zennovik.Core.Domain
     public class CommStatusShortDto
          : Entities.StateManagement.CommStatusCommonBase, ICommStatus
     {
-        public override int ConsentKey { get => 29203; set { } }
+        public override int ConsentKey { get => (int)ConsentList.CommStatus; set { } }
 
         public int CommStatusCode { get; set; }
     }

@@ -15,7 +15,7 @@ namespace Zennovik.Core.Domain
         /// <summary>
         /// Fixed consent key; assignments are ignored.
         /// </summary>
-        public override int ConsentKey { get => 29207; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Contract; set { } }
 
         public ConsentShortDto ProposerConsent { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zennovik.Core.Domain
     public class StatusCommonDto
             : Entities.StateManagement.CommStatusCommonBase, ICommStatus
     {
-        public override int ConsentKey { get => 29202; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Status; set { } }
 
         public int CommStatusCode { get; set; }
     }

@@ -9,6 +9,6 @@ namespace Zennovik.Core.Domain
     public class SubcategoryDto
          : MainBaseDto
     {
-        public override int ConsentKey { get => 20728; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Subcategory; set { } }
     }
 }

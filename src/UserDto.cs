@@ -8,6 +8,6 @@ namespace Zennovik.Core.Domain
     public class UserDto
         : MainSubcategoryBaseDto
     {
-        public override int ConsentKey { get => 10700; set { } }
+        public override int ConsentKey { get => (int)ConsentList.User; set { } }
     }
 }

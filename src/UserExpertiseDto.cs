@@ -11,6 +11,6 @@ namespace Zennovik.Core.Domain
     public class UserExpertiseDto
         : MainSubcategoryBaseDto
     {
-        public override int ConsentKey { get => 30405; set { } }
+        public override int ConsentKey { get => (int)ConsentList.UserExpertise; set { } }
     }
 }

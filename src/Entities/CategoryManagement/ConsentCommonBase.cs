@@ -11,7 +11,7 @@ namespace Zennovik.Core.Domain.Entities.CategoryManagement
         /// <summary>
         /// This is the fixed key for consent records, and the setter drops any assigned value.
         /// </summary>
-        public override int ConsentKey { get => 20716; set { } } //leave it as is
+        public override int ConsentKey { get => (int)ConsentList.Consent; set { } } //leave it as is
         /// <summary>
         /// BaseEntityName and ConsentAPI are non-nullable strings with no initializer. EF Core maps
         /// them as required columns, yet a new instance holds null until they are set, so saving

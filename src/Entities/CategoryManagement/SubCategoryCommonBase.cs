@@ -25,7 +25,7 @@ namespace Zennovik.Core.Domain.Entities.CategoryManagement
         /// Gets the consent key for the cat.
         /// Always 20728; assignments are ignored.
         /// </summary>
-        public override int ConsentKey { get => 20728; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Subcategory; set { } }
 
         #region "SubCategory Properties"
         /// <summary>

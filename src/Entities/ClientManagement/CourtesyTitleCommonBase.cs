@@ -19,7 +19,7 @@ public abstract class CourtesyTitleCommonBase : MainSubCategoryBaseEntity, ICour
     /// ConsentKey is fixed per type: the setter discards any assigned value, so mapping or
     /// deserialization can never change it away from 10801.
     /// </summary>
-    public override int ConsentKey { get => 10801; set { } }
+    public override int ConsentKey { get => (int)ConsentList.CourtesyTitle; set { } }
 
     public Guid? SubcategoryTypeId { get; set; }
     public string? Gender { get; set; }

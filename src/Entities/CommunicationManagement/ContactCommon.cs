@@ -30,7 +30,7 @@ namespace Zennovik.Core.Domain.Entities.CommunicationManagement
         /// </summary>
         /// <remarks>This constant is used for controlling consent-related entity management or messages
         /// for the associated entity.</remarks>
-        public override int ConsentKey { get => 90100; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Contact; set { } }
 
         // Related FKs
         /// <summary>

@@ -20,7 +20,7 @@ public abstract class DepartmentCommonBase : MainSubCategoryBaseEntity, IDepartm
     /// Fixed per type: the setter discards any assigned value, and the key differs from the company
     /// one.
     /// </summary>
-    public override int ConsentKey { get => 19705; set { } }
+    public override int ConsentKey { get => (int)ConsentList.Department; set { } }
     public Guid? SubcategoryTypeId { get; set; }
     /// <summary>
     /// Filled by the database on insert, so a value set before saving is not stored.

@@ -16,7 +16,7 @@ public abstract class EmployerCommonBase : MainSubCategoryBaseEntity, IMainSubCa
     /// <summary>
     /// Fixed per type: writes are ignored, so it always reads 30100.
     /// </summary>
-    public override int ConsentKey { get => 30100; set { } } //Employer Consent
+    public override int ConsentKey { get => (int)ConsentList.Employer; set { } } //Employer Consent
     public Guid? SubcategoryTypeId { get; set; }
     
     /// <summary>

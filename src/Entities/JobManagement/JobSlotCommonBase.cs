@@ -24,7 +24,7 @@ namespace Zennovik.Core.Domain.Entities.JobManagement
         /// Key is interpreted as [AppId + Tabid]
         /// ie 30202 [30 + 202]
         /// </summary>
-        public override int ConsentKey { get => 30202; set { } }
+        public override int ConsentKey { get => (int)ConsentList.JobSlot; set { } }
         #region Properties
 
         /// <summary>

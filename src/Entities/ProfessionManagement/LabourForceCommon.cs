@@ -22,7 +22,7 @@ namespace Zennovik.Core.Domain.Entities.ProfessionManagement
         /// cannot change it.
         /// </summary>
         [NotMapped]
-        public override int ConsentKey { get { return 30307; } set { } }
+        public override int ConsentKey { get { return (int)ConsentList.LabourForce; } set { } }
         
         public Guid? SubcategoryTypeId { get; set; }
         /// <summary>

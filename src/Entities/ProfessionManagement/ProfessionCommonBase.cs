@@ -20,7 +20,7 @@ public abstract class ProfessionCommonBase : MainSubCategoryBaseEntity, IProfess
     /// <summary>
     /// Fixed per type at 30301; assignments are discarded.
     /// </summary>
-    public override int ConsentKey { get => 30301; set { } }
+    public override int ConsentKey { get => (int)ConsentList.Profession; set { } }
 
     public Guid? SubcategoryTypeId { get; set; }
 

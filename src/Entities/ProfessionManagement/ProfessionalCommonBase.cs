@@ -22,7 +22,7 @@ public abstract class ProfessionalCommonBase : MainSubCategoryBaseEntity, IProfe
     /// Fixed per type: the setter discards any value, so loading or mapping cannot change the key
     /// from 30302.
     /// </summary>
-    public override int ConsentKey { get => 30302; set { } }
+    public override int ConsentKey { get => (int)ConsentList.Professional; set { } }
 
     public Guid? SubcategoryTypeId { get; set; }
     public Guid? QualificationId { get; set; }

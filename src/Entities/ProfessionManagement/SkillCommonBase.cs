@@ -19,7 +19,7 @@ public abstract class SkillCommonBase : MainSubCategoryBaseEntity, ISkill
     /// <summary>
     /// Fixed at 30305 regardless of what is assigned.
     /// </summary>
-    public override int ConsentKey { get => 30305; set { } }
+    public override int ConsentKey { get => (int)ConsentList.Skill; set { } }
 
     public Guid? SubcategoryTypeId { get; set; }
     /// <summary>

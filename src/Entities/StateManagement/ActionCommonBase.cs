@@ -15,7 +15,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
 		/// <summary>
 		/// The value is constant per type; anything assigned to ConsentKey is discarded.
 		/// </summary>
-		public override int ConsentKey { get { return 29204; } set {} }
+		public override int ConsentKey { get { return (int)ConsentList.Action; } set {} }
 		public Guid? SubcategoryTypeId { get; set; }
 		public string? ImagePath { get; set; }
 		public string? Icon { get; set; }

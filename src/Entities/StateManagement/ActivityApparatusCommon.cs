@@ -24,7 +24,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
         /// The consent key is fixed per type; the setter drops any value, so a mapper or
         /// deserializer writing here has no effect.
         /// </summary>
-        public override int ConsentKey { get => 29211; set { } }
+        public override int ConsentKey { get => (int)ConsentList.ActivityApparatus; set { } }
         public Guid? SubcategoryTypeId { get; set; }
         public Guid? ApparatusConsentId { get; set; }
         public Guid? ApparatusId { get; set; }

@@ -18,7 +18,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
         /// <summary>
         /// Fixed at 29203; the setter ignores input.
         /// </summary>
-        public override int ConsentKey { get => 29203; set { } }
+        public override int ConsentKey { get => (int)ConsentList.CommStatus; set { } }
 
         public Guid? SubcategoryTypeId { get; set; }
 

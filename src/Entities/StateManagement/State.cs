@@ -21,7 +21,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
         /// Fixed per type: the getter always returns 29200 and the empty setter discards any
         /// assigned value, so mapping or deserialisation cannot change it.
         /// </summary>
-        public override int ConsentKey { get => 29200; set { } }        
+        public override int ConsentKey { get => (int)ConsentList.State; set { } }        
         public Guid? SubcategoryTypeId { get; set; }        
         public int StateCode { get; set; }
         public string? ImagePath { get; set; }

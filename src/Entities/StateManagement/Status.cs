@@ -21,7 +21,7 @@ namespace Zennovik.Core.Domain.Entities.StateManagement
         /// Always 29202; the empty setter discards any assigned value, so each status record
         /// reports this key whatever a mapper or serializer writes.
         /// </summary>
-        public override int ConsentKey { get => 29202; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Status; set { } }
         public Guid? SubcategoryTypeId { get; set; }
         public int StatusCode { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
     /// </summary>
     public abstract class ActionBase : Main_SubC_ApprobB_TransS_DSync_EmpBase, ILinkageKey
     {
-        public override int ConsentKey { get { return 29204; } } //CONF, Domain, StatusManager, Action, 05, 29, 1933, 00:56, Th
+        public override int ConsentKey { get { return (int)ConsentList.Action; } } //CONF, Domain, StatusManager, Action, 05, 29, 1933, 00:56, Th
 
         public Guid? ProposerConsentId { get; set; }
 

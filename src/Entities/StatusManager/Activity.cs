@@ -152,7 +152,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
     /// </summary>
     public class ActivityApparatus : Main_SubC_ApprobB_TransS_DSync_EmpBase, ITransitRoute, IMassTransitRoute, IUserBase, ILinkageKey
     {
-        public override int ConsentKey { get { return 29211; } } //CONF, Domain, StatusManager ,ActivityApparatus, 06, 27, 1937, 07:49, Fr
+        public override int ConsentKey { get { return (int)ConsentList.ActivityApparatus; } } //CONF, Domain, StatusManager ,ActivityApparatus, 06, 27, 1937, 07:49, Fr
 
         public Guid? ParentCorrelationId { get; set; }
 

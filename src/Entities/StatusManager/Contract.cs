@@ -7,7 +7,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
     /// </summary>
     public class Contract : Main_SubC_ApprobB_TransS_DSync_EmpBase
     {
-        public override int ConsentKey { get { return 29207; } } //CONF, Domain, StatusManager , Contract, 06, 09, 1939, 02:26, Th
+        public override int ConsentKey { get { return (int)ConsentList.Contract; } } //CONF, Domain, StatusManager , Contract, 06, 09, 1939, 02:26, Th
 
         /// <summary>
         /// Here the attribute sits on the key and names the navigation just above it; both consents

@@ -19,7 +19,7 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         /// own distinct value, so reusing another type's number would make the two
         /// indistinguishable by key.
         /// </summary>
-        public override int ConsentKey => 29212;
+        public override int ConsentKey => (int)ConsentList.Event;
         public Guid? ParentEventId { get; set; }
         public Guid? ProposerConsentId { get; set; }
         public Guid? ProposerId { get; set; }

@@ -18,7 +18,7 @@ namespace Zennovik.Core.Domain.Entities.UserManagement
         /// ConsentKey is fixed at 10771 for every group row; the setter discards any assigned
         /// value, so mapping or deserializing a different key has no effect.
         /// </summary>
-        public override int ConsentKey { get => 10771; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Group; set { } }
         public Guid? SubcategoryTypeId { get; set; }
 
         /// <summary>

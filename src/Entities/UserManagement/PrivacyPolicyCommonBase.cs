@@ -20,7 +20,7 @@ public abstract class PrivacyPolicyCommonBase : MainSubCategoryBaseEntity, IPriv
     {
         get
         {
-            return 10789;
+            return (int)ConsentList.PrivacyPolicy;
         }
         set { }
     }

@@ -31,7 +31,7 @@ namespace Zennovik.Core.Domain.Entities.UserManagement
         /// mapper or deserializer writes; the value is not persisted state that can be edited per
         /// row.
         /// </summary>
-        public override int ConsentKey { get => 10702; set { } }
+        public override int ConsentKey { get => (int)ConsentList.Relationship; set { } }
         public Guid? SubcategoryTypeId { get; set; }
         public string? ImagePath { get; set; }
         public string? Icon { get; set; }

@@ -26,7 +26,7 @@ namespace Zennovik.Core.Domain.Entities.UserManagement
         /// Write-only by design of the accessor: assignments are dropped and reads always yield
         /// 10764.
         /// </summary>
-        public int ConsentKey { get => 10764; set { } }
+        public int ConsentKey { get => (int)ConsentList.Role; set { } }
         public Guid? SubcategoryTypeId { get; set; }
         /// <summary>
         /// RoleNo is database generated alongside Version and SyncId, so three identity columns

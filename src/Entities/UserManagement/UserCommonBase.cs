@@ -50,7 +50,7 @@ namespace Zennovik.Core.Domain.Entities.UserManagement
         /// Always reads 10700, and the setter drops any value. Unlike the claim's key it is not
         /// virtual, so subclasses cannot change it.
         /// </summary>
-        public int ConsentKey { get => 10700; set { } }
+        public int ConsentKey { get => (int)ConsentList.User; set { } }
 
         #endregion
 
