@@ -71,7 +71,7 @@ namespace JobManagement.Domain.Entities
 		/// New instances start in state 1; rows loaded from the database keep their stored state
 		/// instead.
 		/// </summary>
-		public int CurrentState { get; set; } = 1;
+		public int CurrentState { get; set; } = (int)StateCode.Initial;
 		public Guid? CurrentStatusId { get; set; }
 		public Guid? CurrentCommStatusId { get; set; }
 		public Certification? Certification { get; set; }

@@ -73,7 +73,7 @@ namespace JobManagement.Domain.Entities
 		/// <summary>
 		/// New bids start in state 1.
 		/// </summary>
-		public int CurrentState { get; set; } = 1;
+		public int CurrentState { get; set; } = (int)StateCode.Initial;
 		public Guid? CurrentStatusId { get; set; }
 		public Guid? CurrentCommStatusId { get; set; }		
 		public Certification? Certification { get; set; }
