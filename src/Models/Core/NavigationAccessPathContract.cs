@@ -16,7 +16,7 @@ public class NavigationAccessPathContract : ContractBase, INavigationAccessPath
         get => TransactionId; 
         // A null assignment is ignored here, so a TransactionId that is already set can't be
         // cleared through this interface.
-        set { if (value.HasValue) TransactionId = value!.Value; }
+        set { if (value.HasValue) TransactionId = value.Value; }
     }
     
     public Guid? ProposerConsentId { get; set; }
