@@ -19,7 +19,7 @@ namespace Zennovik.Core.Domain
         string ProviderIdentifier { get; set; }
         string UserName { get; set; }
         /// <summary>
-        /// Stored as a plain string on the record and shipped with it like every other field.
+        /// Stored as a plain string on the record; the records never write it to JSON.
         /// </summary>
         string APIKey { get; set; }
         /// <summary>

@@ -1,5 +1,6 @@
 using System.Text.Json;
 using Zennovik.Core.Domain;
+using Zennovik.Core.Domain.Entities.CommunicationManagement;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -60,5 +61,14 @@ public class TransferShapeTests
         Assert.Equal(Phase.Accept, back.CurrentStatus.Phase);
         Assert.Equal(9, back.CreatedByEmployee!.EmployeeNo);
         Assert.Equal(3, back.CurrentCommStatus!.CommStatusCode);
+    }
+
+    [Fact]
+    public void Dtos_send_out_no_secret_and_no_entity_fields()
+    {
+        var account = JsonSerializer.Serialize(new EmailAddressCommonShortDto { APIKey = "secret" });
+
+        Assert.DoesNotContain("secret", account);
+        Assert.Equal("secret", JsonSerializer.Deserialize<EmailAddressCommonDto>("{\"APIKey\":\"secret\"}")!.APIKey);
     }
 }

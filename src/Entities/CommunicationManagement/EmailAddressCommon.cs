@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using System.Text.Json.Serialization;
 using Zennovik.Core.Domain.Entities.BucketManager;
 using Zennovik.Core.Domain.Entities.BucketManager.Interface;
 using Zennovik.Core.Domain.Entities.CategoryManagement;
@@ -31,8 +32,10 @@ public abstract class EmailAddressCommonBase : MainSubCategoryBaseEntity, IEmail
     public string? ProviderIdentifier { get; set; }
     public string? UserName { get; set; }
     /// <summary>
-    /// Held as plain text on the row and copied into every transfer form built on this base.
+    /// Held as plain text on the row; read from JSON so a caller can set it, but never written to
+    /// JSON, so no transfer form or view model sends the secret back out.
     /// </summary>
+    [JsonIgnore(Condition = JsonIgnoreCondition.WhenWriting)]
     public string? APIKey { get; set; }
     /// <summary>
     /// Nullable flags, so code reading them must treat null separately from false.
@@ -203,7 +206,7 @@ public class EmailAddressCommonDto : EmailAddressCommonBase
 }
 
 /// <summary>
-/// Carries only the base scalars and ids, including the account credentials fields.
+/// Carries only the base scalars and ids; the API key is never written to JSON.
 /// </summary>
 public class EmailAddressCommonShortDto : EmailAddressCommonBase
 {
