@@ -1,6 +1,7 @@
 using System.Text.Json;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
+using Zennovik.Core.Domain.Entities.StatusManager;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -67,8 +68,12 @@ public class TransferShapeTests
     public void Dtos_send_out_no_secret_and_no_entity_fields()
     {
         var account = JsonSerializer.Serialize(new EmailAddressCommonShortDto { APIKey = "secret" });
+        var creator = JsonDocument.Parse(JsonSerializer.Serialize(
+            new FutureBuilderDto { CreatedByUser = new() { Name = "ada" } })).RootElement.GetProperty("CreatedByUser");
 
         Assert.DoesNotContain("secret", account);
         Assert.Equal("secret", JsonSerializer.Deserialize<EmailAddressCommonDto>("{\"APIKey\":\"secret\"}")!.APIKey);
+        Assert.Equal("ada", creator.GetProperty("Name").GetString());
+        Assert.False(creator.TryGetProperty("IsLock", out _));
     }
 }

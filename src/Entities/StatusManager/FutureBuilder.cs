@@ -124,12 +124,11 @@ namespace Zennovik.Core.Domain.Entities.StatusManager
         public ContractShortDto Contract { get; set; }
 
         /// <summary>
-        /// Unlike the other DTOs, these carry the full User entity instead of a short DTO, so
-        /// serialising them exposes every User field.
+        /// Like the other DTOs, these carry the user short DTO, not the full User entity.
         /// </summary>
-        public User CreatedByUser { get; set; }
+        public UserShortDto CreatedByUser { get; set; }
 
-        public User ModifiedByUser { get; set; }
+        public UserShortDto ModifiedByUser { get; set; }
 
         public LinkingKeyShortDto LinkIn {get; set;}
 
