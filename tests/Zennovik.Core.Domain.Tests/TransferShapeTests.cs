@@ -2,6 +2,7 @@ using System.Text.Json;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Zennovik.Core.Domain.Entities.StatusManager;
+using Zennovik.Core.Domain.Entities.UiManagement;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -75,5 +76,16 @@ public class TransferShapeTests
         Assert.Equal("secret", JsonSerializer.Deserialize<EmailAddressCommonDto>("{\"APIKey\":\"secret\"}")!.APIKey);
         Assert.Equal("ada", creator.GetProperty("Name").GetString());
         Assert.False(creator.TryGetProperty("IsLock", out _));
+    }
+
+    [Fact]
+    public void Dto_round_trips_the_enum_its_base_declares()
+    {
+        var dto = new UiComponentColumnCommonDto();
+        ((UiComponentColumnCommonBase)dto).UiComponent = UiComponent.Wizard;
+
+        var back = JsonSerializer.Deserialize<UiComponentColumnCommonDto>(JsonSerializer.Serialize(dto))!;
+
+        Assert.Equal(UiComponent.Wizard, ((UiComponentColumnCommonBase)back).UiComponent);
     }
 }

@@ -330,10 +330,10 @@ namespace Zennovik.Core.Domain.Entities.UiManagement
 
         public ModelCommonShortDto? Model { get; set; }
         /// <summary>
-        /// This hides the inherited UiComponent enum with a link of the same name. Code that holds
-        /// this object as the base type reads the enum instead.
+        /// The parent component that UiComponentId points at, named apart from the inherited
+        /// UiComponent enum so that the enum is still sent.
         /// </summary>
-        public UiComponentCommonShortDto? UiComponent { get; set; }
+        public UiComponentCommonShortDto? ParentUiComponent { get; set; }
         public ConsentCommonShortDto? ProposerConsent { get; set; }
         public ConsentCommonShortDto? TransactionConsent { get; set; }
         public ConsentCommonShortDto? ObjectConsent { get; set; }
