@@ -28,10 +28,9 @@ public interface IPhoneNumber :
     Nullable<Guid> OwnerConsentId { get; set; } //OwnerConsentId [L]
     Nullable<Guid> OwnerId { get; set; } //OwnerId [L]
     /// <summary>
-    /// Phone is an int, so it cannot keep leading zeros or a plus sign and caps at 2,147,483,647,
-    /// ten digits.
+    /// Phone is a string, so it keeps leading zeros and a plus sign.
     /// </summary>
-    int Phone { get; set; } //Phone
+    string Phone { get; set; } //Phone
     string PhoneVerificationToken { get; set; } //PhoneVerificationToken
     /// <summary>
     /// IsPhoneVerified is nullable, so unverified (false) and unknown (null) are different states.

@@ -76,10 +76,9 @@ namespace Zennovik.Core.Domain.Entities.CommunicationManagement
         }
 
         /// <inheritdoc />
-        public int Phone
+        public string Phone
         {
-            // Phone is a non-nullable 32-bit int, so it defaults to 0 when unset and cannot hold
-            // leading zeros or values above 2,147,483,647.
+            // Phone is a string, so it keeps leading zeros and a plus sign.
             get;
             set;
         }
