@@ -25,7 +25,7 @@ IApprobationBase, IDataSynchronization, IVersion, IUserBase, IEmployeeBase
     /// The UPRN is a unique code allocated by a Local Land and Property Gazetteer (LLPG)
     /// that universally identifies this asset.
     /// </summary>
-    public int? UPRN { get; set; }
+    public long? UPRN { get; set; }
 
     /// <summary>
     /// Represents the Alpha3Code for the built asset, which is a three-letter identifier consisting of letters and/or numbers.

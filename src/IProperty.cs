@@ -21,7 +21,7 @@ public interface IProperty : IMainSubCategoryBaseEntityBase,
   /*-----------------------*/
   /* Unique Property Codes */
   /*-----------------------*/
-  Int32? UPRN { get; set; }
+  Int64? UPRN { get; set; }
 
   String? Alpha3Code { get; set; }
 

@@ -20,7 +20,7 @@ public interface IPropertyDetail : IMainSubCategoryBaseEntityBase,
   /*-----------------------*/
   /* Unique Property Codes */
   /*-----------------------*/
-  Int32? UPRN { get; set; }
+  Int64? UPRN { get; set; }
 
   /// <summary>
   /// Nullable string with no length rule here.

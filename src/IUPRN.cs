@@ -14,9 +14,9 @@ namespace Zennovik.Core.Domain
         Guid? SubcategoryTypeId { get; set; }
        
         /// <summary>
-        /// UPRN is a nullable Int32, so it cannot hold values above Int32.MaxValue.
+        /// UPRN is a nullable Int64, so it holds the twelve digits of a property reference.
         /// </summary>
-        Nullable<Int32> UPRN { get; set; }
+        Nullable<Int64> UPRN { get; set; }
 
         /// <summary> 
         ///ISO 3166-1 alpha-3 code(Maximum 9 alphabetical characters). Additional space allocated for future grow of ISO 

@@ -36,7 +36,7 @@ namespace Zennovik.Core.Domain.Entities.PropertyManagement
         /// <summary>
         /// Building Reference Number
         /// </summary>
-        public int? UPRN { get; set; }
+        public long? UPRN { get; set; }
         /// <summary>
         /// The Alpha3Code property represents a unique three-letter alphanumeric code assigned
         /// to each built asset.<br />

@@ -33,7 +33,7 @@ public abstract class PropertyCommonBase
 	/// <summary>
 	/// Nullable, because not every building need have one.
 	/// </summary>
-	public int? UPRN { get; set; }
+	public long? UPRN { get; set; }
 	public string? Alpha3Code { get; set; }
 	public int AlphaNumericCode { get; set; }
 	public Guid? LocalAuthorityId { get; set; }

@@ -42,7 +42,7 @@ public abstract class PropertyDetailCommonBase
     /// <summary>
     /// Gets or sets the UPRN
     /// </summary>
-    public Int32? UPRN { get; set; }
+    public Int64? UPRN { get; set; }
 
     /// <summary>
     /// Gets or sets the Alpha3Code

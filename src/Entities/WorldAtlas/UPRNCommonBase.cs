@@ -20,7 +20,7 @@ public abstract class UPRNCommonBase : MainSubCategoryBaseEntity, IUPRN
     /// <summary>
     /// Nullable, so a record may exist without a reference number.
     /// </summary>
-    public int? UPRN { get; set; }
+    public long? UPRN { get; set; }
     public string ISOA3 { get; set; }
     public int? ISON3 { get; set; }
     public string Postcode { get; set; }
