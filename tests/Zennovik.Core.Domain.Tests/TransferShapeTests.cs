@@ -1,8 +1,10 @@
 using System.Text.Json;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
+using Zennovik.Core.Domain.Entities.PropertyManagement;
 using Zennovik.Core.Domain.Entities.StatusManager;
 using Zennovik.Core.Domain.Entities.UiManagement;
+using Zennovik.Core.Domain.Entities.WorldAtlas;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -87,5 +89,20 @@ public class TransferShapeTests
         var back = JsonSerializer.Deserialize<UiComponentColumnCommonDto>(JsonSerializer.Serialize(dto))!;
 
         Assert.Equal(UiComponent.Wizard, ((UiComponentColumnCommonBase)back).UiComponent);
+    }
+
+    [Fact]
+    public void Phone_numbers_and_twelve_digit_uprns_round_trip_whole()
+    {
+        const string uprn = "{\"UPRN\":100023336956}";
+        long? expected = 100023336956;
+
+        var phone = JsonSerializer.Deserialize<PhoneNumberCommonShortDto>("{\"Phone\":\"07700900123\"}")!;
+
+        Assert.Contains("\"Phone\":\"07700900123\"", JsonSerializer.Serialize(phone));
+        Assert.Equal(expected, JsonSerializer.Deserialize<UPRNCommonShortDto>(uprn)!.UPRN);
+        Assert.Equal(expected, JsonSerializer.Deserialize<BuiltAssetCommonShortDto>(uprn)!.UPRN);
+        Assert.Equal(expected, JsonSerializer.Deserialize<PropertyDetailCommonShortDto>(uprn)!.UPRN);
+        Assert.Equal(expected, JsonSerializer.Deserialize<PropertyCommonShortDto>(uprn)!.UPRN);
     }
 }
