@@ -39,10 +39,9 @@ public interface IQualification : IMainSubCategoryBaseEntityBase
   Boolean? IsVerified { get; set; }
 
   /// <summary>
-  /// Non-nullable Guid while IsVerified is nullable, so a value is always present even for
-  /// unverified records.
+  /// Nullable like IsVerified, so an unverified record carries no verifier.
   /// </summary>
-  Guid VerifiedByEmployeeId { get; set; }
+  Guid? VerifiedByEmployeeId { get; set; }
 
   /*-----------------------*/
   /*     Media Management   */

@@ -28,10 +28,9 @@ namespace Zennovik.Core.Domain
         public bool? IsUploaded { get; set; }
         public bool? IsVerified { get; set; }
         /// <summary>
-        /// Unlike the other ids, this one is not nullable, so every implementation must always
-        /// supply a value even before IsVerified is set.
+        /// Nullable like the other ids, so it stays empty until an employee verifies the record.
         /// </summary>
-        public Guid VerifiedByEmployeeId { get; set; }
+        public Guid? VerifiedByEmployeeId { get; set; }
         public string ImagePath { get; set; }
         public string Icon { get; set; }
         public InfographicType Infographic { get; set; }

@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
+using Zennovik.Core.Domain.Entities.EducationManagement;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -104,5 +105,12 @@ public class AreaTests
             var key = meeting.GetProperty(contact)!.GetCustomAttribute<ForeignKeyAttribute>()!.Name;
             Assert.True(meeting.GetProperty(key) != null, $"{contact} is keyed by {key}, which the meeting lacks");
         }
+    }
+
+    [Fact]
+    public void Unverified_qualifications_and_specialisations_name_no_verifier()
+    {
+        Assert.Null(new QualificationCommon().VerifiedByEmployeeId);
+        Assert.Null(new SpecialisationCommon().VerifiedByEmployeeId);
     }
 }

@@ -28,10 +28,10 @@ namespace Zennovik.Core.Domain.Entities.EducationManagement
         public bool? IsUploaded { get; set; }
         public bool? IsVerified { get; set; }
         /// <summary>
-        /// Not nullable, unlike the other key columns, so every instance carries a value here even
-        /// when IsVerified is null or false.
+        /// Nullable like the other key columns, so it stays empty until an employee verifies the
+        /// record.
         /// </summary>
-        public Guid VerifiedByEmployeeId { get; set; }
+        public Guid? VerifiedByEmployeeId { get; set; }
         public string ImagePath { get; set; }
         public string Icon { get; set; }
         public InfographicType Infographic { get; set; }
@@ -177,8 +177,8 @@ namespace Zennovik.Core.Domain.Entities.EducationManagement
         [ForeignKey("UserId")]
         public IUser User { get; set; }
         /// <summary>
-        /// Joins on the non-nullable VerifiedByEmployeeId, so this link is treated as required,
-        /// unlike the other links.
+        /// Joins on the nullable VerifiedByEmployeeId, so this link is optional, like the other
+        /// links.
         /// </summary>
         [ForeignKey("VerifiedByEmployeeId")]
         public IEmployee VerifiedByEmployee { get; set; }
