@@ -3,6 +3,7 @@ using System.Reflection;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Zennovik.Core.Domain.Entities.EducationManagement;
+using Zennovik.Core.Domain.Entities.ProductionManagement;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -112,5 +113,12 @@ public class AreaTests
     {
         Assert.Null(new QualificationCommon().VerifiedByEmployeeId);
         Assert.Null(new SpecialisationCommon().VerifiedByEmployeeId);
+    }
+
+    [Fact]
+    public void Product_material_goods_link_to_goods_as_on_its_detail_lines()
+    {
+        Assert.Equal(typeof(IGood), typeof(ProductMaterialCommon).GetProperty(nameof(ProductMaterialCommon.Good))!.PropertyType);
+        Assert.Equal(typeof(GoodCommonShortDto), typeof(ProductMaterialCommonDto).GetProperty(nameof(ProductMaterialCommonDto.Good))!.PropertyType);
     }
 }

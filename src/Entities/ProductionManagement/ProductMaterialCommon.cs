@@ -174,10 +174,10 @@ namespace Zennovik.Core.Domain.Entities.ProductionManagement
     {
 
         /// <summary>
-        /// Good is typed as a consent here, while the detail record types its Good as IGood.
+        /// Good is an IGood here, as on the detail record.
         /// </summary>
         [ForeignKey("GoodId")]
-        public IConsent? Good { get; set; }
+        public IGood? Good { get; set; }
 
         [ForeignKey("SubcategoryTypeId")]
         public ISubCategory? SubcategoryType { get; set; }
@@ -253,7 +253,7 @@ namespace Zennovik.Core.Domain.Entities.ProductionManagement
     public class ProductMaterialCommonDto : ProductMaterialCommonBase
     {
 
-        public ConsentCommonShortDto? Good { get; set; }
+        public GoodCommonShortDto? Good { get; set; }
 
         public SubCategoryCommonShortDto? SubcategoryType { get; set; }
 

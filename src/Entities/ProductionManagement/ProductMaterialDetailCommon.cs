@@ -209,8 +209,7 @@ namespace Zennovik.Core.Domain.Entities.ProductionManagement
         public ISubCategory? SubCategory { get; set; }
 
         /// <summary>
-        /// Good is an IGood here, while ProductMaterialCommon types its Good as IConsent over the
-        /// same-named key.
+        /// Good is an IGood here, as on ProductMaterialCommon over the same-named key.
         /// </summary>
         [ForeignKey("GoodId")]
         public IGood? Good { get; set; }
