@@ -3,6 +3,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain.Entities.QuoteManagement;
 using Zennovik.Core.Domain.Entities;
+using Zennovik.Core.Domain.Entities.CategoryManagement;
 using Zennovik.Core.Domain.Interfaces;
 
 namespace Zennovik.Core.Domain.Entities.QuoteManagement
@@ -60,7 +61,7 @@ namespace Zennovik.Core.Domain.Entities.QuoteManagement
         /// Binds the navigation to the SubCategoryId key.
         /// </summary>
         [ForeignKey("SubCategoryId")]
-        public ISubCategory SubCategory { get; set; }
+        public SubCategoryCommon SubCategory { get; set; }
     }
 
     /// <summary>
