@@ -3,8 +3,8 @@ namespace Zennovik.Core.Domain
     /// <summary>
     /// Consent keys of the root records; each value is the fixed key of the record's twin under
     /// Entities. ContactType, StatusDecisionType, Prefix, ProjectSyncAccess, UserDial and WeekOfYear
-    /// have no twin with a literal key, so they take 0 to 5; Review, appended last, has none either and
-    /// takes 6.
+    /// have no twin with a literal key, so they take 0 to 5 (no record takes StatusDecisionType now; it
+    /// keeps its place); Review, appended last, has none either and takes 6.
     /// </summary>
     public enum ConsentList
     {

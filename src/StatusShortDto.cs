@@ -13,7 +13,7 @@ public class StatusShortDto : Status, IStatus
     {
         get
         {
-            return (int)ConsentList.StatusDecisionType;
+            return (int)ConsentList.Status;
         }
         set { }
     }

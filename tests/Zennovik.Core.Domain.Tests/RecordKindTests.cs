@@ -14,8 +14,6 @@ public class RecordKindTests
         Assert.Equal(10700, new User().ConsentKey);
         Assert.Equal(20728, new SubcategoryDto().ConsentKey);
         Assert.Equal((int)ConsentList.Subcategory, new SubcategoryShortDto().ConsentKey);
-        // A short twin built on its entity keeps its own key, not the entity's.
-        Assert.Equal((int)ConsentList.StatusDecisionType, new StatusShortDto().ConsentKey);
     }
 
     [Fact]
@@ -33,5 +31,6 @@ public class RecordKindTests
     {
         Assert.Equal(new Contact().ConsentKey, new ContactShortDto().ConsentKey);
         Assert.Equal(new ContactDto().ConsentKey, new ContactShortDto().ConsentKey);
+        Assert.Equal(new Status().ConsentKey, new StatusShortDto().ConsentKey);
     }
 }
