@@ -1,9 +1,11 @@
+using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Reflection;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Zennovik.Core.Domain.Entities.EducationManagement;
 using Zennovik.Core.Domain.Entities.ProductionManagement;
+using Zennovik.Core.Domain.Entities.SaleManagement;
 
 namespace Zennovik.Core.Domain.Tests;
 
@@ -120,5 +122,13 @@ public class AreaTests
     {
         Assert.Equal(typeof(IGood), typeof(ProductMaterialCommon).GetProperty(nameof(ProductMaterialCommon.Good))!.PropertyType);
         Assert.Equal(typeof(GoodCommonShortDto), typeof(ProductMaterialCommonDto).GetProperty(nameof(ProductMaterialCommonDto.Good))!.PropertyType);
+    }
+
+    [Fact]
+    public void Invoice_version_is_a_concurrency_token_that_updates_can_change()
+    {
+        var version = typeof(InvoiceCommon).GetProperty(nameof(InvoiceCommon.Version))!;
+        Assert.NotNull(version.GetCustomAttribute<ConcurrencyCheckAttribute>());
+        Assert.Null(version.GetCustomAttribute<DatabaseGeneratedAttribute>());
     }
 }

@@ -376,9 +376,10 @@ namespace Zennovik.Core.Domain.Entities.SaleManagement
         #region "Data Synchronization Props"
         /// <summary>
         /// Row Version Number.
-        /// Identifies the updatability status of the entity.
+        /// Identifies the updatability status of the entity. EF Core checks it on update, so the
+        /// writer raises it with each change.
         /// </summary>
-        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        [ConcurrencyCheck]
         public int Version { get; set; }
         /// <summary>
         /// When integrating systems of different brands it may be useful to assign an identifier to 
