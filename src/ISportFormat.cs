@@ -54,12 +54,11 @@ namespace Zennovik.Core.Domain
         public int? IsTeamPlay { get; set; }
         public int? IsIndividualPlay { get; set; }
         /// <summary>
-        /// These are declared as nullable booleans, so they hold only true, false or null, not
-        /// counts.
+        /// Counts, as nullable ints; null means the count is not set.
         /// </summary>
-        public bool? NumberOfContenders { get; set; }
-        public bool? NumberOfRounds { get; set; }
-        public bool? MatchesPerRound { get; set; }
+        public int? NumberOfContenders { get; set; }
+        public int? NumberOfRounds { get; set; }
+        public int? MatchesPerRound { get; set; }
         /// <summary>
         /// Each of these feature flags is independent and three-state, where null means
         /// unspecified.

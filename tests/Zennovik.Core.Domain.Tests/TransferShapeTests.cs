@@ -2,6 +2,7 @@ using System.Text.Json;
 using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Zennovik.Core.Domain.Entities.PropertyManagement;
+using Zennovik.Core.Domain.Entities.SportsManagement;
 using Zennovik.Core.Domain.Entities.StatusManager;
 using Zennovik.Core.Domain.Entities.UiManagement;
 using Zennovik.Core.Domain.Entities.WorldAtlas;
@@ -104,5 +105,17 @@ public class TransferShapeTests
         Assert.Equal(expected, JsonSerializer.Deserialize<BuiltAssetCommonShortDto>(uprn)!.UPRN);
         Assert.Equal(expected, JsonSerializer.Deserialize<PropertyDetailCommonShortDto>(uprn)!.UPRN);
         Assert.Equal(expected, JsonSerializer.Deserialize<PropertyCommonShortDto>(uprn)!.UPRN);
+    }
+
+    [Fact]
+    public void Sport_format_dto_round_trips_its_counts()
+    {
+        const string json = "{\"NumberOfContenders\":8,\"NumberOfRounds\":3,\"MatchesPerRound\":4}";
+
+        var back = JsonSerializer.SerializeToElement(JsonSerializer.Deserialize<SportFormatCommonDto>(json));
+
+        Assert.Equal(8, back.GetProperty("NumberOfContenders").GetInt32());
+        Assert.Equal(3, back.GetProperty("NumberOfRounds").GetInt32());
+        Assert.Equal(4, back.GetProperty("MatchesPerRound").GetInt32());
     }
 }

@@ -561,17 +561,17 @@ public int? IsIndividualPlay { get; set; }
  /// <summary>
 /// Number of contenders
 /// </summary>
-public bool? NumberOfContenders { get; set; }
+public int? NumberOfContenders { get; set; }
 
 /// <summary>
 /// Number of rounds
 /// </summary>
-public bool? NumberOfRounds { get; set; }
+public int? NumberOfRounds { get; set; }
 
 /// <summary>
 /// Matches per round
 /// </summary>
-public bool? MatchesPerRound { get; set; }
+public int? MatchesPerRound { get; set; }
 
 /// <summary>
 /// Is professional
