@@ -34,7 +34,7 @@ namespace Zennovik.Core.Domain
         /// <summary>
         /// Nullable, as not every address carries this number.
         /// </summary>
-        int? UPRN { get; set; }
+        long? UPRN { get; set; }
         string Alpha3Code { get; set; }
         /// <summary>
         /// Non-nullable, so an unset code reads as 0, while Alpha3Code can be null or empty.

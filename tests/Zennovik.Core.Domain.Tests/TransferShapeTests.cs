@@ -1,5 +1,6 @@
 using System.Text.Json;
 using Zennovik.Core.Domain;
+using Zennovik.Core.Domain.Entities.AddressManagement;
 using Zennovik.Core.Domain.Entities.CommunicationManagement;
 using Zennovik.Core.Domain.Entities.PropertyManagement;
 using Zennovik.Core.Domain.Entities.SportsManagement;
@@ -105,6 +106,7 @@ public class TransferShapeTests
         Assert.Equal(expected, JsonSerializer.Deserialize<BuiltAssetCommonShortDto>(uprn)!.UPRN);
         Assert.Equal(expected, JsonSerializer.Deserialize<PropertyDetailCommonShortDto>(uprn)!.UPRN);
         Assert.Equal(expected, JsonSerializer.Deserialize<PropertyCommonShortDto>(uprn)!.UPRN);
+        Assert.Equal(expected, JsonSerializer.Deserialize<AddressCommonShortDto>(uprn)!.UPRN);
     }
 
     [Fact]

@@ -28,9 +28,9 @@ public abstract class AddressCommonBase : MainSubCategoryBaseEntity, IAddress
 
   #region // UPRN
   /// <summary>
-  /// A nullable int, so a missing value stays null instead of 0.
+  /// Nullable, so a missing value stays null instead of 0.
   /// </summary>
-  public int? UPRN { get; set; }
+  public long? UPRN { get; set; }
   #endregion // UPRN
 
   #region // Alpha3Code
